@@ -260,7 +260,7 @@ namespace SelvoNor
             addrline = new string[memberGridView.RowCount];
 			send2addrs = new string[10, memberGridView.RowCount + 1];
             firstrow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            maxrows  = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            maxrows  = memberGridView.Rows.Count;
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
 
 			if (selectedRowCount > 0)
@@ -940,7 +940,7 @@ namespace SelvoNor
             int maxrows = 0;
 
             firstrow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            maxrows = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            maxrows = memberGridView.Rows.Count;
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
             emailaddrlist = new string[selectedRowCount];
 

@@ -427,7 +427,7 @@ namespace SelvoNor
             f = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             // With the None state every row is counted, so e0 is the total row count and the scan
             // ends at the last row.
-            e0 = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            e0 = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount (DataGridViewElementStates.Selected);
             // One slot per selected row. Every email cell is non-empty because Getmembrs stores

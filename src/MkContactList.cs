@@ -311,7 +311,7 @@ namespace SelvoNor
             // DataGridViewElementStates.None matches every row, so maxrows is the total row count.
             // Rows are read in grid order, so sorting the grid changes the order of letters and
             // labels.
-            maxrows = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            maxrows = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using Npgsql;
 using System.Drawing;
@@ -220,7 +221,8 @@ namespace SelvoNor
                     listarray[5] = deltadate;
                     listarray[6] = deathdate;
 
-                    mbrgridview.Rows.Add(listarray);
+                    // Only the grid's own columns are added: Mono refuses a row longer than the grid.
+                    mbrgridview.Rows.Add(listarray.Take(mbrgridview.ColumnCount).ToArray());
 
                     mbrsonlist = mbrsonlist + 1;                                        // Count the data objects sent to the widget.
 
@@ -293,7 +295,8 @@ namespace SelvoNor
                     listarray[5] = deathdate;
                     listarray[6] = deathdate;
 
-                    mbrgridview.Rows.Add(listarray);
+                    // Only the grid's own columns are added: Mono refuses a row longer than the grid.
+                    mbrgridview.Rows.Add(listarray.Take(mbrgridview.ColumnCount).ToArray());
 
                     mbrsonlist = mbrsonlist + 1;                                         // Count the data objects sent to the widget.
 
@@ -583,9 +586,8 @@ linefillRect5, strFormat3);
             mbrgridview.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 
             mbrgridview.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            // Passing None matches every row, so totalRow is the full row count and not just the
-            // rows in some state.
-            int totalRow = mbrgridview.Rows.GetRowCount(DataGridViewElementStates.None);
+            // totalRow is the full row count, not just the rows in some state.
+            int totalRow = mbrgridview.Rows.Count;
             selectedRowCount = mbrgridview.Rows.GetRowCount(DataGridViewElementStates.Selected);
 
             idnumarray = new string[selectedRowCount];

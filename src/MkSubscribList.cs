@@ -314,7 +314,7 @@ namespace SelvoNor
             // Find the first selected row
             int first = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             // Find the total rows in the DataGridView
-            int total = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            int total = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
             // The array holds one more slot than there are selected rows; any slot not filled

@@ -39,6 +39,7 @@ namespace SelvoNor
             this.rptmakerbox = new System.Windows.Forms.TextBox();
             this.cancelbutton = new System.Windows.Forms.Button();
             this.savebutton = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
             this.emaillimitBox = new System.Windows.Forms.TextBox();
             this.emailportBox = new System.Windows.Forms.TextBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
@@ -315,6 +316,16 @@ namespace SelvoNor
             this.PostToolTip.SetToolTip(this.savebutton, "Click to save entries made in this session.\r\n");
             this.savebutton.UseVisualStyleBackColor = false;
             this.savebutton.Click += new System.EventHandler(this.savebutton_Click);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(245, 740);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(120, 23);
+            this.button1.TabIndex = 105;
+            this.button1.Text = "CURRENT OFFICERS";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // emaillimitBox
             // 
@@ -910,6 +921,7 @@ namespace SelvoNor
             this.Controls.Add(this.label20);
             this.Controls.Add(this.cancelbutton);
             this.Controls.Add(this.savebutton);
+            this.Controls.Add(this.button1);
             this.Controls.Add(this.label8);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "PostMaint";
@@ -937,6 +949,7 @@ namespace SelvoNor
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Button cancelbutton;
         private System.Windows.Forms.Button savebutton;
+        private System.Windows.Forms.Button button1;
         private System.Windows.Forms.TextBox coSMTP;
         private System.Windows.Forms.TextBox coemail;
         private System.Windows.Forms.TextBox cofaxno;

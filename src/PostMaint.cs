@@ -351,7 +351,7 @@ namespace SelvoNor
 
             fs = new FileStream(path.cofilepath, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
-            for (int ctr = 0; ctr < 35; ctr++)
+            for (int ctr = 0; ctr < 36; ctr++)
             {
                 coinfo[ctr] = br.ReadString();
             }

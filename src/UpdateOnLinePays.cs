@@ -100,11 +100,7 @@ namespace SelvoNor
                 this.listarray = textArray1;
                 this.dataGridView1.Rows.Add((object[]) this.listarray);
                 this.mbrsonlist++;
-            }
-            // Only the last grid row is copied into prtmbrarray. With no payments, listarray stays
-            // null and nothing is copied.
-            if (this.listarray != null && this.listarray[0] != "")
-            {
+                // Each grid row is copied into prtmbrarray, for RECORD PAYMENTS.
                 for (this.ry = 0; this.ry < 5; this.ry++)
                 {
                     this.prtmbrarray[this.ry, this.lno - 1] = this.listarray[this.ry];
@@ -119,7 +115,19 @@ namespace SelvoNor
 
         private void submitbtn_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(this.prtmbrarray[0, 1]);
+            // Each listed payment is recorded on its member for the current dues year.
+            int recorded = 0;
+            for (int row = 0; row < this.mbrsonlist; row++)
+            {
+                this.cmd = new NpgsqlCommand("UPDATE membertbl SET PDstatus = TRUE, PdDate = @pddate, dayslate = @dayslate, "
+                    + "duesstatus = 'CURRENT', onlinepay = TRUE WHERE mbridnum = @mbridnum;", conn);
+                this.cmd.Parameters.AddWithValue("@pddate", this.prtmbrarray[3, row]);
+                this.cmd.Parameters.AddWithValue("@dayslate", this.prtmbrarray[4, row]);
+                this.cmd.Parameters.AddWithValue("@mbridnum", Convert.ToInt32(this.prtmbrarray[0, row]));
+                recorded += this.cmd.ExecuteNonQuery();
+            }
+            MessageBox.Show(string.Format("{0} online payments were recorded.", recorded), "Online Payments");
+            base.Close();
         }
 
         protected override void Dispose(bool disposing)

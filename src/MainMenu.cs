@@ -1,0 +1,142 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Windows.Forms;
+using Npgsql;
+
+namespace SelvoNor
+{
+    /// <summary>
+    /// The program's main window: the menu of jobs and the membership figures.
+    /// </summary>
+    public partial class MainMenu : Form
+    {
+        /// <summary>
+        /// The member database named by the "MemberMuster" connection string of the program's
+        /// .config file. Main opens it before any form class is touched, since each form copies it
+        /// in a static initializer.
+        /// </summary>
+        public static NpgsqlConnection conn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["MemberMuster"].ConnectionString);
+
+        /// <summary>
+        /// Set by PostMaint when the post control file has been saved.
+        /// </summary>
+        public static bool newco;
+
+        /// <summary>
+        /// Each keyword that MyDB.CountMembers counts, with the line it is shown under.
+        /// </summary>
+        public static readonly string[,] figures = new string[,] {
+            {"TOT", "Active members"}, {"NEW", "New members"}, {"ALL", "All members, active and inactive"},
+            {"PFL", "Paid up for life"}, {"HLM", "Honorary life members"}, {"PFLHLM", "Paid up for life and honorary life"},
+            {"CURRENT", "Dues current"}, {"UNPAID", "Dues unpaid"},
+            {"ARMY", "Army"}, {"AF", "Air Force"}, {"NAVY", "Navy"}, {"MC", "Marines"}, {"CG", "Coast Guard"},
+            {"OTHER", "Other service"}, {"UNKNOWN", "Service unknown"},
+            {"WWII", "WWII"}, {"KOR", "Korea"}, {"VIET", "Vietnam"}, {"GREN", "Lebanon/Grenada"}, {"PAN", "Panama"},
+            {"GULF", "Persian Gulf"}, {"UNKNOWNERA", "Era unknown"},
+            {"MALE", "Male"}, {"FEMALE", "Female"}, {"NONUM", "Without a permanent ID number"}, {"INACT", "Inactive members"}};
+
+        public MainMenu()
+        {
+            InitializeComponent();
+            ShowFigures();
+        }
+
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            conn.Open();
+            foreach (string folder in new string[] { path.rptdirpath, path.photopath, path.codirpath })
+            {
+                // The folders are named with '\'; this machine's separator stands in for it.
+                Directory.CreateDirectory(folder.Replace('\\', Path.DirectorySeparatorChar));
+            }
+
+            if (!File.Exists(path.cofilepath))
+            {
+                // First run: the post control file must be made before the program can be used.
+                PROG.add = true;
+                PROG.newdb = true;
+                new PostMaint().ShowDialog();
+                if (!newco)
+                {
+                    return;
+                }
+            }
+            else
+            {
+                PostMaint.ReadCoFile(new string[36], null);
+            }
+            Application.Run(new MainMenu());
+        }
+
+        /// <summary>
+        /// Shows one line for each membership figure and the subscriber total.
+        /// </summary>
+        public void ShowFigures()
+        {
+            figureslist.Items.Clear();
+            for (int i = 0; i < figures.GetLength(0); i++)
+            {
+                figureslist.Items.Add(string.Format("{0,-40}{1,6}", figures[i, 1], MyDB.CountMembers(figures[i, 0])));
+            }
+            figureslist.Items.Add(string.Format("{0,-40}{1,6}", "Outside subscribers", MyDB.CountSubscribers("TOT")));
+            this.Text = string.Format("Member Muster - {0}", cono.coname);
+        }
+
+        /// <summary>
+        /// Opens a job's form and shows the figures again when it closes.
+        /// </summary>
+        private void Open(Form job)
+        {
+            if (!job.IsDisposed)
+            {
+                job.ShowDialog();
+            }
+            ShowFigures();
+        }
+
+        private void editPostMenuItem_Click(object sender, EventArgs e)
+        {
+            PROGFUNC.clearall();
+            PROG.edit = true;
+            Open(new PostMaint());
+        }
+
+        private void viewPostMenuItem_Click(object sender, EventArgs e)
+        {
+            PROGFUNC.clearall();
+            PROG.printit = true;
+            Open(new PostMaint());
+        }
+
+        private void exitMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void backupMenuItem_Click(object sender, EventArgs e)
+        {
+            MkCSV_Backup.MkBackup("");
+        }
+
+        private void fyeBackupMenuItem_Click(object sender, EventArgs e)
+        {
+            MkCSV_Backup.MkBackup("FYE");
+        }
+
+        /// <summary>
+        /// The dropped and deceased lists; the menu item's Tag is the MkDropedMbrsList key.
+        /// </summary>
+        private void droppedMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkDropedMbrsList((string)((ToolStripItem)sender).Tag));
+        }
+
+        private void onlinePayMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new UpdateOnLinePays());
+        }
+    }
+}

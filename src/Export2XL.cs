@@ -263,8 +263,9 @@ namespace SelvoNor
                  m += 1;
              } //end of while m
             
-             // mbrsonlist tells DisplayInExcel how many prtmbrarray rows to write.
-             mbrsonlist = m;  
+             // mbrsonlist tells DisplayInExcel how many prtmbrarray rows to write: the rows that
+             // qualified.
+             mbrsonlist = lno;  
              DisplayInExcel(progkey); 
          
         }

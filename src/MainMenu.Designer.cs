@@ -32,6 +32,11 @@ namespace SelvoNor
             this.fyeBackupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.prgDropsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.prgDeadMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.excelMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.activeXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.emailXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.allXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.figureslabel = new System.Windows.Forms.Label();
             this.figureslist = new System.Windows.Forms.ListBox();
             this.menuStrip1.SuspendLayout();
@@ -43,6 +48,7 @@ namespace SelvoNor
             this.postMenu,
             this.membersMenu,
             this.listsMenu,
+            this.excelMenu,
             this.databaseMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -110,6 +116,43 @@ namespace SelvoNor
             this.deceasedMenuItem.Tag = "DECEASED";
             this.deceasedMenuItem.Text = "Deceased Members";
             this.deceasedMenuItem.Click += new System.EventHandler(this.droppedMenuItem_Click);
+            // 
+            // excelMenu
+            // 
+            this.excelMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.activeXLMenuItem,
+            this.emailXLMenuItem,
+            this.allXLMenuItem,
+            this.newXLMenuItem});
+            this.excelMenu.Name = "excelMenu";
+            this.excelMenu.Text = "Excel";
+            // 
+            // activeXLMenuItem
+            // 
+            this.activeXLMenuItem.Name = "activeXLMenuItem";
+            this.activeXLMenuItem.Tag = "ACTIVE";
+            this.activeXLMenuItem.Text = "Roster of Active Members";
+            this.activeXLMenuItem.Click += new System.EventHandler(this.excelMenuItem_Click);
+            // 
+            // emailXLMenuItem
+            // 
+            this.emailXLMenuItem.Name = "emailXLMenuItem";
+            this.emailXLMenuItem.Tag = "EMAIL";
+            this.emailXLMenuItem.Text = "Member E-mail List";
+            this.emailXLMenuItem.Click += new System.EventHandler(this.excelMenuItem_Click);
+            // 
+            // allXLMenuItem
+            // 
+            this.allXLMenuItem.Name = "allXLMenuItem";
+            this.allXLMenuItem.Tag = "";
+            this.allXLMenuItem.Text = "All Members, Active and Inactive";
+            this.allXLMenuItem.Click += new System.EventHandler(this.excelMenuItem_Click);
+            // 
+            // newXLMenuItem
+            // 
+            this.newXLMenuItem.Name = "newXLMenuItem";
+            this.newXLMenuItem.Text = "New Members Between Two Dates";
+            this.newXLMenuItem.Click += new System.EventHandler(this.newMbrsXLMenuItem_Click);
             // 
             // databaseMenu
             // 
@@ -200,6 +243,11 @@ namespace SelvoNor
         private System.Windows.Forms.ToolStripMenuItem fyeBackupMenuItem;
         private System.Windows.Forms.ToolStripMenuItem prgDropsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem prgDeadMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem excelMenu;
+        private System.Windows.Forms.ToolStripMenuItem activeXLMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem emailXLMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allXLMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newXLMenuItem;
         private System.Windows.Forms.Label figureslabel;
         private System.Windows.Forms.ListBox figureslist;
     }

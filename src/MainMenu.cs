@@ -134,6 +134,24 @@ namespace SelvoNor
             Open(new MkDropedMbrsList((string)((ToolStripItem)sender).Tag));
         }
 
+        /// <summary>
+        /// The Excel rosters; the menu item's Tag is the Export2XL key.
+        /// </summary>
+        private void excelMenuItem_Click(object sender, EventArgs e)
+        {
+            new Export2XL().dump2xl((string)((ToolStripItem)sender).Tag);
+        }
+
+        private void newMbrsXLMenuItem_Click(object sender, EventArgs e)
+        {
+            DateRange range = new DateRange("New Members Joined");
+            if (range.ShowDialog() == DialogResult.OK)
+            {
+                DateTime from = range.fromPicker.Value.Date, to = range.toPicker.Value.Date;
+                new Export2XL().setupXL("NEW", from, to, to - from);
+            }
+        }
+
         private void onlinePayMenuItem_Click(object sender, EventArgs e)
         {
             Open(new UpdateOnLinePays());

@@ -27,4 +27,13 @@ namespace SelvoNor
         public static string rptdirpath = basepath + @"\Reports For ZALVOLOR DB";
         public static string photopath = basepath + @"\Member Photos";
     }
+
+    /// <summary>
+    /// The month names, January to December, at indexes 0 to 11.
+    /// </summary>
+    public static class calmonth
+    {
+        public static string[] calmo = new string[] { "January", "February", "March", "April", "May", "June",
+            "July", "August", "September", "October", "November", "December" };
+    }
 }

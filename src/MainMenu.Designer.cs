@@ -37,6 +37,22 @@ namespace SelvoNor
             this.emailXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.allXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newXLMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contactListMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.inactiveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.noEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.duesLetterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bdayMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.puflMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hlmMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.adtyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.svcMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.eraMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.emailMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.contactsEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.duesEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.inactiveEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newsletterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.figureslabel = new System.Windows.Forms.Label();
             this.figureslist = new System.Windows.Forms.ListBox();
             this.menuStrip1.SuspendLayout();
@@ -48,6 +64,7 @@ namespace SelvoNor
             this.postMenu,
             this.membersMenu,
             this.listsMenu,
+            this.emailMenu,
             this.excelMenu,
             this.databaseMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -85,6 +102,10 @@ namespace SelvoNor
             // membersMenu
             // 
             this.membersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contactListMenuItem,
+            this.inactiveMenuItem,
+            this.noEmailMenuItem,
+            this.duesLetterMenuItem,
             this.onlinePayMenuItem});
             this.membersMenu.Name = "membersMenu";
             this.membersMenu.Text = "Members";
@@ -98,10 +119,123 @@ namespace SelvoNor
             // listsMenu
             // 
             this.listsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bdayMenu,
+            this.puflMenuItem,
+            this.hlmMenuItem,
+            this.adtyMenuItem,
+            this.ageMenuItem,
+            this.svcMenu,
+            this.eraMenu,
             this.resignMenuItem,
             this.deceasedMenuItem});
             this.listsMenu.Name = "listsMenu";
             this.listsMenu.Text = "Lists";
+            // 
+            // contactListMenuItem
+            // 
+            this.contactListMenuItem.Name = "contactListMenuItem";
+            this.contactListMenuItem.Text = "Contact List";
+            this.contactListMenuItem.Click += new System.EventHandler(this.contactListMenuItem_Click);
+            // 
+            // inactiveMenuItem
+            // 
+            this.inactiveMenuItem.Name = "inactiveMenuItem";
+            this.inactiveMenuItem.Text = "Inactive Members";
+            this.inactiveMenuItem.Click += new System.EventHandler(this.inactiveMenuItem_Click);
+            // 
+            // noEmailMenuItem
+            // 
+            this.noEmailMenuItem.Name = "noEmailMenuItem";
+            this.noEmailMenuItem.Tag = "CONTACTS";
+            this.noEmailMenuItem.Text = "Members Without E-mail";
+            this.noEmailMenuItem.Click += new System.EventHandler(this.noEmailMenuItem_Click);
+            // 
+            // duesLetterMenuItem
+            // 
+            this.duesLetterMenuItem.Name = "duesLetterMenuItem";
+            this.duesLetterMenuItem.Tag = "DUES";
+            this.duesLetterMenuItem.Text = "Dues Reminders by Mail";
+            this.duesLetterMenuItem.Click += new System.EventHandler(this.noEmailMenuItem_Click);
+            // 
+            // bdayMenu
+            // 
+            this.bdayMenu.Name = "bdayMenu";
+            this.bdayMenu.Text = "Birthdays";
+            // 
+            // puflMenuItem
+            // 
+            this.puflMenuItem.Name = "puflMenuItem";
+            this.puflMenuItem.Tag = "PUFL";
+            this.puflMenuItem.Text = "PUFL Members";
+            this.puflMenuItem.Click += new System.EventHandler(this.bdayMenuItem_Click);
+            // 
+            // hlmMenuItem
+            // 
+            this.hlmMenuItem.Name = "hlmMenuItem";
+            this.hlmMenuItem.Tag = "HLM";
+            this.hlmMenuItem.Text = "HLM Members";
+            this.hlmMenuItem.Click += new System.EventHandler(this.bdayMenuItem_Click);
+            // 
+            // adtyMenuItem
+            // 
+            this.adtyMenuItem.Name = "adtyMenuItem";
+            this.adtyMenuItem.Tag = "ADTY";
+            this.adtyMenuItem.Text = "Active Duty Members";
+            this.adtyMenuItem.Click += new System.EventHandler(this.bdayMenuItem_Click);
+            // 
+            // ageMenuItem
+            // 
+            this.ageMenuItem.Name = "ageMenuItem";
+            this.ageMenuItem.Tag = "AGE";
+            this.ageMenuItem.Text = "Ages of Members";
+            this.ageMenuItem.Click += new System.EventHandler(this.bdayMenuItem_Click);
+            // 
+            // svcMenu
+            // 
+            this.svcMenu.Name = "svcMenu";
+            this.svcMenu.Text = "Service Reports";
+            // 
+            // eraMenu
+            // 
+            this.eraMenu.Name = "eraMenu";
+            this.eraMenu.Text = "Era Reports";
+            // 
+            // emailMenu
+            // 
+            this.emailMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contactsEmailMenuItem,
+            this.duesEmailMenuItem,
+            this.inactiveEmailMenuItem,
+            this.newsletterMenuItem});
+            this.emailMenu.Name = "emailMenu";
+            this.emailMenu.Text = "E-mail";
+            // 
+            // contactsEmailMenuItem
+            // 
+            this.contactsEmailMenuItem.Name = "contactsEmailMenuItem";
+            this.contactsEmailMenuItem.Tag = "CONTACTS";
+            this.contactsEmailMenuItem.Text = "Member E-mail List";
+            this.contactsEmailMenuItem.Click += new System.EventHandler(this.emailListMenuItem_Click);
+            // 
+            // duesEmailMenuItem
+            // 
+            this.duesEmailMenuItem.Name = "duesEmailMenuItem";
+            this.duesEmailMenuItem.Tag = "DUES";
+            this.duesEmailMenuItem.Text = "Dues Reminders by E-mail";
+            this.duesEmailMenuItem.Click += new System.EventHandler(this.emailListMenuItem_Click);
+            // 
+            // inactiveEmailMenuItem
+            // 
+            this.inactiveEmailMenuItem.Name = "inactiveEmailMenuItem";
+            this.inactiveEmailMenuItem.Tag = "INACTIVE";
+            this.inactiveEmailMenuItem.Text = "Inactive Member E-mail List";
+            this.inactiveEmailMenuItem.Click += new System.EventHandler(this.emailListMenuItem_Click);
+            // 
+            // newsletterMenuItem
+            // 
+            this.newsletterMenuItem.Name = "newsletterMenuItem";
+            this.newsletterMenuItem.Text = "Send the Newsletter";
+            this.newsletterMenuItem.Click += new System.EventHandler(this.newsletterMenuItem_Click);
             // 
             // resignMenuItem
             // 
@@ -248,6 +382,22 @@ namespace SelvoNor
         private System.Windows.Forms.ToolStripMenuItem emailXLMenuItem;
         private System.Windows.Forms.ToolStripMenuItem allXLMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newXLMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem contactListMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem inactiveMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem noEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem duesLetterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem bdayMenu;
+        private System.Windows.Forms.ToolStripMenuItem puflMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hlmMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem adtyMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ageMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem svcMenu;
+        private System.Windows.Forms.ToolStripMenuItem eraMenu;
+        private System.Windows.Forms.ToolStripMenuItem emailMenu;
+        private System.Windows.Forms.ToolStripMenuItem contactsEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem duesEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem inactiveEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newsletterMenuItem;
         private System.Windows.Forms.Label figureslabel;
         private System.Windows.Forms.ListBox figureslist;
     }

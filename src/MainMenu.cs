@@ -39,7 +39,22 @@ namespace SelvoNor
         public MainMenu()
         {
             InitializeComponent();
+            AddItems(bdayMenu, calmonth.calmo, bdayMenuItem_Click);
+            AddItems(svcMenu, new string[] { "Army", "Air Force", "Navy", "Marines", "Coast Guard", "Other", "UNKNOWN" }, svcMenuItem_Click);
+            AddItems(eraMenu, new string[] { "WWII", "Korea", "Vietnam", "Lebanon/Grenada", "Panama", "Persian Gulf", "UNKNOWN" }, eraMenuItem_Click);
             ShowFigures();
+        }
+
+        /// <summary>
+        /// One menu item for each key, with the key as its text and Tag.
+        /// </summary>
+        private static void AddItems(ToolStripMenuItem menu, string[] keys, EventHandler click)
+        {
+            foreach (string key in keys)
+            {
+                ToolStripItem item = menu.DropDownItems.Add(key, null, click);
+                item.Tag = key;
+            }
         }
 
         [STAThread]
@@ -150,6 +165,49 @@ namespace SelvoNor
                 DateTime from = range.fromPicker.Value.Date, to = range.toPicker.Value.Date;
                 new Export2XL().setupXL("NEW", from, to, to - from);
             }
+        }
+
+        private void contactListMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkContactList());
+        }
+
+        private void inactiveMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new InactiveContacts());
+        }
+
+        private void noEmailMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkNoEmailAddressList((string)((ToolStripItem)sender).Tag));
+        }
+
+        /// <summary>
+        /// The birthday month lists and the PUFL, HLM, active duty and age lists.
+        /// </summary>
+        private void bdayMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkBdayList((string)((ToolStripItem)sender).Tag));
+        }
+
+        private void svcMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkSvcRpt("svcrpt", (string)((ToolStripItem)sender).Tag));
+        }
+
+        private void eraMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkSvcRpt("erarpt", (string)((ToolStripItem)sender).Tag));
+        }
+
+        private void emailListMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkEmailList((string)((ToolStripItem)sender).Tag));
+        }
+
+        private void newsletterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new SendNewsLetter());
         }
 
         private void onlinePayMenuItem_Click(object sender, EventArgs e)

@@ -88,6 +88,7 @@ namespace SelvoNor
             this.toolStripMenuItem3.Size = new System.Drawing.Size(108, 21);
             this.toolStripMenuItem3.Text = "Make Labels";
             this.toolStripMenuItem3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -112,6 +113,7 @@ namespace SelvoNor
             this.toolStripMenuItem1.Size = new System.Drawing.Size(128, 21);
             this.toolStripMenuItem1.Text = "Save Short List";
             this.toolStripMenuItem1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
             // 
             // printCompleteListToolStripMenuItem
             // 
@@ -124,6 +126,7 @@ namespace SelvoNor
             this.printCompleteListToolStripMenuItem.Size = new System.Drawing.Size(150, 21);
             this.printCompleteListToolStripMenuItem.Text = "Print Complete List";
             this.printCompleteListToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.printCompleteListToolStripMenuItem.Click += new System.EventHandler(this.printCompleteListToolStripMenuItem_Click);
             // 
             // mailMergeToolStripMenuItem
             // 
@@ -136,6 +139,7 @@ namespace SelvoNor
             this.mailMergeToolStripMenuItem.Size = new System.Drawing.Size(98, 21);
             this.mailMergeToolStripMenuItem.Text = "Mail Merge";
             this.mailMergeToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.mailMergeToolStripMenuItem.Click += new System.EventHandler(this.mailMergeToolStripMenuItem_Click);
             // 
             // menuStrip1
             // 

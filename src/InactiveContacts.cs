@@ -267,7 +267,7 @@ namespace SelvoNor
 			{
                 int a = 0;
                 // Scanning from the first selected row keeps members in grid order. maxrows counts
-                // every row because the None filter matches all of them.
+                // every row.
                 for (int i = firstrow; i < maxrows; i++)
 				{
                     if (memberGridView.Rows[i].Selected)

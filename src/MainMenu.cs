@@ -62,11 +62,7 @@ namespace SelvoNor
         {
             Application.EnableVisualStyles();
             conn.Open();
-            foreach (string folder in new string[] { path.rptdirpath, path.photopath, path.codirpath })
-            {
-                // The folders are named with '\'; this machine's separator stands in for it.
-                Directory.CreateDirectory(folder.Replace('\\', Path.DirectorySeparatorChar));
-            }
+            MakeFolders();
 
             if (!File.Exists(path.cofilepath))
             {
@@ -84,6 +80,18 @@ namespace SelvoNor
                 PostMaint.ReadCoFile(new string[36], null);
             }
             Application.Run(new MainMenu());
+        }
+
+        /// <summary>
+        /// Makes the program's folders where they are missing.
+        /// </summary>
+        public static void MakeFolders()
+        {
+            foreach (string folder in new string[] { path.rptdirpath, path.photopath, path.codirpath })
+            {
+                // The folders are named with '\'; this machine's separator stands in for it.
+                Directory.CreateDirectory(folder.Replace('\\', Path.DirectorySeparatorChar));
+            }
         }
 
         /// <summary>

@@ -425,7 +425,7 @@ namespace SelvoNor
             //PROCESS TO DETERMINE HOW MANY ROWS YOU HAVE ON THE MEMBER TABLE
             //
             f = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            // With the None state every row is counted, so e0 is the total row count and the scan
+            // e0 is the total row count, so the scan
             // ends at the last row.
             e0 = memberGridView.Rows.Count;
 

@@ -308,7 +308,7 @@ namespace SelvoNor
 
             //// Get the number of selected rows
             firstrow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            // DataGridViewElementStates.None matches every row, so maxrows is the total row count.
+            // maxrows is the total row count.
             // Rows are read in grid order, so sorting the grid changes the order of letters and
             // labels.
             maxrows = memberGridView.Rows.Count;

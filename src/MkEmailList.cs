@@ -203,7 +203,7 @@ namespace SelvoNor
 
             int totalrows = 0;
 
-            // Rows.GetRowCount with DataGridViewElementStates.None counts every row.
+            // totalrows counts every row.
             totalrows = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);

@@ -279,9 +279,9 @@ namespace SelvoNor
             addrline = new string[memberGridView.RowCount];
             send2addrs = new string[10, memberGridView.RowCount + 1];
             firstrow = memberGridView.Rows.GetFirstRow(System.Windows.Forms.DataGridViewElementStates.Selected);
-            // GetRowCount with None counts every row, so the scan reaches the last row whatever is
+            // maxrows counts every row, so the scan reaches the last row whatever is
             // selected.
-            maxrows = memberGridView.Rows.GetRowCount(System.Windows.Forms.DataGridViewElementStates.None);
+            maxrows = memberGridView.Rows.Count;
             selectedRowCount = memberGridView.Rows.GetRowCount(System.Windows.Forms.DataGridViewElementStates.Selected);
             if (selectedRowCount > 0)
             {

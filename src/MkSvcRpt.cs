@@ -215,7 +215,7 @@ namespace SelvoNor
             int i;
 
             first_ndx = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            // With state None this counts every row, so last_ndx is the exclusive end of the scan.
+            // This counts every row, so last_ndx is the exclusive end of the scan.
             last_ndx = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);

@@ -1,8 +1,9 @@
 // Stand-in for Microsoft Word's interop assembly (Microsoft.Office.Interop.Word). Word is a host
 // program that these machines lack. A document keeps the text typed into it, each merge field as
-// «FieldName». A mail-merge data source is a document holding one table, kept on disk as text (a
-// row a line, cells split by tabs, a line break inside a cell as \v). MailMerge.Execute writes
-// the merged letters, one for each data row, to standard output. It computes nothing of its own.
+// «FieldName». A mail-merge data source is a document holding one table, kept on disk as text: a
+// row a line, cells split by tabs, a line break inside a cell written as \r and \n.
+// MailMerge.Execute writes the merged letters, one for each data row, to standard output. It
+// computes nothing of its own.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -103,7 +104,7 @@ namespace Microsoft.Office.Interop.Word
             }
             else
             {
-                File.WriteAllLines(path, table.Select(row => string.Join("\t", row.Select(c => c.Replace("\r\n", "\v")))));
+                File.WriteAllLines(path, table.Select(row => string.Join("\t", row.Select(c => c.Replace("\r", "\\r").Replace("\n", "\\n")))));
             }
             Saved = true;
         }
@@ -115,7 +116,7 @@ namespace Microsoft.Office.Interop.Word
 
         internal static List<List<string>> ReadTable(string path)
         {
-            return File.ReadAllLines(path).Select(line => line.Split('\t').Select(c => c.Replace("\v", "\r\n")).ToList()).ToList();
+            return File.ReadAllLines(path).Select(line => line.Split('\t').Select(c => c.Replace("\\n", "\n").Replace("\\r", "\r")).ToList()).ToList();
         }
     }
 

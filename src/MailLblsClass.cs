@@ -44,16 +44,15 @@ namespace SelvoNor
             }
         }
 
-        /// <summary>
-        /// Millimetres in the printer's hundredths of an inch.
-        /// </summary>
-        static float mm(float millimetres)
+        static float pt(float millimetres)
         {
-            return millimetres * 100f / 25.4f;
+            return millimetres * 72f / 25.4f;
         }
 
         static void PrintLabels(object sender, PrintPageEventArgs e)
         {
+            // The sheet is laid out in millimetres, drawn in points.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
             Font font = new Font("Arial", 10);
             for (int row = 0; row < 7 && nextlabel < labelcount; row++)
             {
@@ -65,8 +64,8 @@ namespace SelvoNor
                         text += labels[2, nextlabel] + "\n";
                     }
                     text += labels[3, nextlabel];
-                    RectangleF label = new RectangleF(mm(SideMargin + col * AcrossPitch + Inset), mm(TopMargin + row * DownPitch + Inset),
-                                                      mm(LabelWidth - 2 * Inset), mm(LabelHeight - 2 * Inset));
+                    RectangleF label = new RectangleF(pt(SideMargin + col * AcrossPitch + Inset), pt(TopMargin + row * DownPitch + Inset),
+                                                      pt(LabelWidth - 2 * Inset), pt(LabelHeight - 2 * Inset));
                     e.Graphics.DrawString(text, font, Brushes.Black, label);
                 }
             }

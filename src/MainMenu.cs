@@ -64,7 +64,8 @@ namespace SelvoNor
             conn.Open();
             MakeFolders();
 
-            if (!File.Exists(path.cofilepath))
+            // Like the folders, the file is looked for under this machine's separator.
+            if (!File.Exists(path.cofilepath.Replace('\\', Path.DirectorySeparatorChar)))
             {
                 // First run: the post control file must be made before the program can be used.
                 PROG.add = true;

@@ -53,6 +53,12 @@ namespace SelvoNor
             this.duesEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.inactiveEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newsletterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subscribersMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.subAddMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subTypeEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subEditMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subDeleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.subEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.figureslabel = new System.Windows.Forms.Label();
             this.figureslist = new System.Windows.Forms.ListBox();
             this.menuStrip1.SuspendLayout();
@@ -65,6 +71,7 @@ namespace SelvoNor
             this.membersMenu,
             this.listsMenu,
             this.emailMenu,
+            this.subscribersMenu,
             this.excelMenu,
             this.databaseMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -251,6 +258,52 @@ namespace SelvoNor
             this.deceasedMenuItem.Text = "Deceased Members";
             this.deceasedMenuItem.Click += new System.EventHandler(this.droppedMenuItem_Click);
             // 
+            // subscribersMenu
+            // 
+            this.subscribersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.subAddMenuItem,
+            this.subTypeEmailMenuItem,
+            this.subEditMenuItem,
+            this.subDeleteMenuItem,
+            this.subEmailMenuItem});
+            this.subscribersMenu.Name = "subscribersMenu";
+            this.subscribersMenu.Text = "Subscribers";
+            // 
+            // subAddMenuItem
+            // 
+            this.subAddMenuItem.Name = "subAddMenuItem";
+            this.subAddMenuItem.Tag = "ADD";
+            this.subAddMenuItem.Text = "Add a Subscriber";
+            this.subAddMenuItem.Click += new System.EventHandler(this.subTypeMenuItem_Click);
+            // 
+            // subTypeEmailMenuItem
+            // 
+            this.subTypeEmailMenuItem.Name = "subTypeEmailMenuItem";
+            this.subTypeEmailMenuItem.Tag = "TYPE";
+            this.subTypeEmailMenuItem.Text = "E-mail One Subscriber Type";
+            this.subTypeEmailMenuItem.Click += new System.EventHandler(this.subTypeMenuItem_Click);
+            // 
+            // subEditMenuItem
+            // 
+            this.subEditMenuItem.Name = "subEditMenuItem";
+            this.subEditMenuItem.Tag = "EDIT";
+            this.subEditMenuItem.Text = "Edit Subscribers";
+            this.subEditMenuItem.Click += new System.EventHandler(this.subListMenuItem_Click);
+            // 
+            // subDeleteMenuItem
+            // 
+            this.subDeleteMenuItem.Name = "subDeleteMenuItem";
+            this.subDeleteMenuItem.Tag = "DELETE";
+            this.subDeleteMenuItem.Text = "Delete Subscribers";
+            this.subDeleteMenuItem.Click += new System.EventHandler(this.subListMenuItem_Click);
+            // 
+            // subEmailMenuItem
+            // 
+            this.subEmailMenuItem.Name = "subEmailMenuItem";
+            this.subEmailMenuItem.Tag = "EMAIL";
+            this.subEmailMenuItem.Text = "E-mail All Subscribers";
+            this.subEmailMenuItem.Click += new System.EventHandler(this.subListMenuItem_Click);
+            // 
             // excelMenu
             // 
             this.excelMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -398,6 +451,12 @@ namespace SelvoNor
         private System.Windows.Forms.ToolStripMenuItem duesEmailMenuItem;
         private System.Windows.Forms.ToolStripMenuItem inactiveEmailMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newsletterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subscribersMenu;
+        private System.Windows.Forms.ToolStripMenuItem subAddMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subTypeEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subEditMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subDeleteMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem subEmailMenuItem;
         private System.Windows.Forms.Label figureslabel;
         private System.Windows.Forms.ListBox figureslist;
     }

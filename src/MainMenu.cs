@@ -219,6 +219,22 @@ namespace SelvoNor
             Open(new SendNewsLetter());
         }
 
+        /// <summary>
+        /// Add a subscriber ("ADD") or e-mail one subscriber type ("TYPE").
+        /// </summary>
+        private void subTypeMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new SubScribType((string)((ToolStripItem)sender).Tag));
+        }
+
+        /// <summary>
+        /// Edit, delete or e-mail all subscribers.
+        /// </summary>
+        private void subListMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MkSubscribList((string)((ToolStripItem)sender).Tag, ""));
+        }
+
         private void onlinePayMenuItem_Click(object sender, EventArgs e)
         {
             Open(new UpdateOnLinePays());

@@ -92,42 +92,7 @@ namespace SelvoNor
             type = rpt;
             rptkey = rpt;
             
-            if (type == "ADV")
-            {
-                subtype = "Advertiser";
-            }
-            else if (type == "LGN")
-            {
-                subtype = "Legion Organization";
-            }
-            else if (type == "BUSDONER")
-            {
-                subtype = "Business Donor/Contributor";
-            }
-            else if (type == "BUSOTHER")
-            {
-                subtype = "Business - Other";
-            }
-            else if (type == "PROSPECT")
-            {
-                subtype = "Prospective Member";
-            }
-            else if (type == "POSTREL")
-            {
-                subtype = "Post Related Individual";
-            }
-            else if (type == "NOTPOSTREL")
-            {
-                subtype = "Not Post Related Individual";
-            }
-            else if (type == "PVTDONER")
-            {
-                subtype = "Privaate Doner/Contributor";
-            }
-            else if (type == "PVTOTHER")
-            {
-                subtype = "Individual - Other";
-            }
+            subtype = SubTypeName(type);
 
             // EDIT and DELETE hide the email controls and keep full-row selection so that a double
             // click picks one subscriber.
@@ -272,11 +237,11 @@ namespace SelvoNor
                 mbrsonlist++;
 
                 // Save data to mbsarray array            
-                if (listarray[0] != "")
+                if (gridarray[0] != "")
                 {
                     for (ry = 0; ry < 10; ry++)
                     {
-                        prtmbrarray[ry, lno - 1] = listarray[ry];
+                        prtmbrarray[ry, lno - 1] = gridarray[ry];
                     }
                 }
             }
@@ -287,6 +252,50 @@ namespace SelvoNor
                 MessageBox.Show(("No Subscriber(s) met your search criteria." + "\n" + "\n" + "Close the External Subscriber List window, then check your subscriber list and try again."), "No Contact",
                      MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+        }
+
+        /// <summary>
+        /// The subscriber type name stored as subtype for a type code; null for an unknown code.
+        /// </summary>
+        public static string SubTypeName(string type)
+        {
+            if (type == "ADV")
+            {
+                return "Advertiser";
+            }
+            else if (type == "LGN")
+            {
+                return "Legion Organization";
+            }
+            else if (type == "BUSDONER")
+            {
+                return "Business Donor/Contributor";
+            }
+            else if (type == "BUSOTHER")
+            {
+                return "Business - Other";
+            }
+            else if (type == "PROSPECT")
+            {
+                return "Prospective Member";
+            }
+            else if (type == "POSTREL")
+            {
+                return "Post Related Individual";
+            }
+            else if (type == "NOTPOSTREL")
+            {
+                return "Not Post Related Individual";
+            }
+            else if (type == "PVTDONER")
+            {
+                return "Privaate Doner/Contributor";
+            }
+            else if (type == "PVTOTHER")
+            {
+                return "Individual - Other";
+            }
+            return null;
         }
 
         private void clsbtn_Click(object sender, EventArgs e)

@@ -438,9 +438,8 @@ namespace SelvoNor
                     foundsub[16] = rdr.GetString(16);
                     foundsub[17] = rdr.GetString(17);
                     foundsub[18] = rdr.GetString(18);
-                    // The reader is closed after the first row, so at most one subscriber is
-                    // returned.
-                    rdr.Close();
+                    // The loop ends after the first row, so at most one subscriber is returned.
+                    break;
                 }
             }
             rdr.Close();

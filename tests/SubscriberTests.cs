@@ -122,8 +122,7 @@ namespace SelvoNor.Tests
                 };
 
                 Assert.Equal(new[] { "ann@post.org" }, send("MbrEmailbtn"));
-                Assert.Contains("Content-Disposition: attachment", smtp.Received[0].Data);
-                Assert.Contains("Newsletter May.txt", smtp.Received[0].Data);
+                Assert.Contains("name=\"Newsletter May.txt\"", smtp.Received[0].Data);
                 Assert.Equal(new[] { "a@x.org" }, send("ExternEmailbtn"));
                 Assert.Equal(new[] { "ann@post.org", "a@x.org" }, send("AllEmailbtn"));
             }

@@ -24,6 +24,7 @@ namespace SelvoNor.Tests
                 MainMenu.conn.Open();
             }
             Exec("TRUNCATE membertbl, subscribertbl, OnLinePayments RESTART IDENTITY;");
+            PROGFUNC.clearall();
             cono.coname = "Test Post";
             cono.curFY = "2026";
         }

@@ -59,6 +59,8 @@ namespace SelvoNor
             this.subEditMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.subDeleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.subEmailMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.findMbrMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.missingMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.figureslabel = new System.Windows.Forms.Label();
             this.figureslist = new System.Windows.Forms.ListBox();
             this.menuStrip1.SuspendLayout();
@@ -109,13 +111,26 @@ namespace SelvoNor
             // membersMenu
             // 
             this.membersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.findMbrMenuItem,
             this.contactListMenuItem,
             this.inactiveMenuItem,
             this.noEmailMenuItem,
             this.duesLetterMenuItem,
+            this.missingMenu,
             this.onlinePayMenuItem});
             this.membersMenu.Name = "membersMenu";
             this.membersMenu.Text = "Members";
+            // 
+            // findMbrMenuItem
+            // 
+            this.findMbrMenuItem.Name = "findMbrMenuItem";
+            this.findMbrMenuItem.Text = "Find Member";
+            this.findMbrMenuItem.Click += new System.EventHandler(this.findMbrMenuItem_Click);
+            // 
+            // missingMenu
+            // 
+            this.missingMenu.Name = "missingMenu";
+            this.missingMenu.Text = "Missing Data";
             // 
             // onlinePayMenuItem
             // 
@@ -457,6 +472,8 @@ namespace SelvoNor
         private System.Windows.Forms.ToolStripMenuItem subEditMenuItem;
         private System.Windows.Forms.ToolStripMenuItem subDeleteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem subEmailMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem findMbrMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem missingMenu;
         private System.Windows.Forms.Label figureslabel;
         private System.Windows.Forms.ListBox figureslist;
     }

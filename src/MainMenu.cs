@@ -39,6 +39,8 @@ namespace SelvoNor
         public MainMenu()
         {
             InitializeComponent();
+            AddItems(missingMenu, new string[] { "UNDELIVERABLE", "ADDRESS", "PHONE", "EMAIL", "DOB", "SERVICE", "ERA", "SPOUSE",
+                "MEMBER SINCE", "DD214", "ID CARD", "PHOTO", "NEWS LETTER", "NEWMEMNUM" }, missingMenuItem_Click);
             AddItems(bdayMenu, calmonth.calmo, bdayMenuItem_Click);
             AddItems(svcMenu, new string[] { "Army", "Air Force", "Navy", "Marines", "Coast Guard", "Other", "UNKNOWN" }, svcMenuItem_Click);
             AddItems(eraMenu, new string[] { "WWII", "Korea", "Vietnam", "Lebanon/Grenada", "Panama", "Persian Gulf", "UNKNOWN" }, eraMenuItem_Click);
@@ -174,6 +176,19 @@ namespace SelvoNor
                 DateTime from = range.fromPicker.Value.Date, to = range.toPicker.Value.Date;
                 new Export2XL().setupXL("NEW", from, to, to - from);
             }
+        }
+
+        private void findMbrMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new FindMember());
+        }
+
+        /// <summary>
+        /// The lists of members who lack one detail; the menu item's Tag is the MissingData key.
+        /// </summary>
+        private void missingMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new MissingData((string)((ToolStripItem)sender).Tag));
         }
 
         private void contactListMenuItem_Click(object sender, EventArgs e)

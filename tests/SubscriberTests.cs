@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,19 +24,6 @@ namespace SelvoNor.Tests
                 last, subtype, email, delpref, subscribed);
         }
 
-        /// <summary>
-        /// Double clicks a subscriber row of the list, as the user picks one to edit or delete.
-        /// </summary>
-        private static void DoubleClick(MkSubscribList list, int row, Action<Form> onForm, params DialogResult[] answers)
-        {
-            list.Show();
-            var grid = Dialogs.Find<DataGridView>(list, "memberGridView");
-            grid.ClearSelection();
-            grid.Rows[row].Selected = true;
-            MethodInfo raise = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            Dialogs.Run(() => raise.Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) }), onForm, answers);
-        }
-
         [Fact]
         public void SubscriberIsAddedEditedAndDeleted()
         {
@@ -56,7 +42,7 @@ namespace SelvoNor.Tests
 
             // EDIT and DELETE list only subscribers with an e-mail address.
             Db.Exec("UPDATE subscribertbl SET email = 'ads@harbor.com';");
-            DoubleClick(new MkSubscribList("EDIT", ""), 0, edit =>
+            Dialogs.DoubleClick(new MkSubscribList("EDIT", ""), "memberGridView", 0, edit =>
             {
                 Assert.Equal("Harbor Hardware", Dialogs.Text(edit, "conamebox"));
                 Assert.Equal("(415) 555-0199", Dialogs.Text(edit, "phonebox"));
@@ -66,7 +52,7 @@ namespace SelvoNor.Tests
             });
             Assert.Equal("Oakland surface ADV 1", Db.Scalar("SELECT city||' '||delpref||' '||typecode||' '||COUNT(*) OVER () FROM subscribertbl"));
 
-            DoubleClick(new MkSubscribList("DELETE", ""), 0, delete => Dialogs.Click(delete, "delbtn"), DialogResult.Yes);
+            Dialogs.DoubleClick(new MkSubscribList("DELETE", ""), "memberGridView", 0, delete => Dialogs.Click(delete, "delbtn"), DialogResult.Yes);
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM subscribertbl"));
         }
 

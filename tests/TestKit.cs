@@ -136,6 +136,19 @@ namespace SelvoNor.Tests
             Find<Button>(form, button).PerformClick();
         }
 
+        /// <summary>
+        /// Double clicks a row of a list's grid, as the user picks one member or subscriber.
+        /// </summary>
+        public static void DoubleClick(Form list, string grid, int row, Action<Form> onForm, params DialogResult[] answers)
+        {
+            list.Show();
+            var view = Find<DataGridView>(list, grid);
+            view.ClearSelection();
+            view.Rows[row].Selected = true;
+            MethodInfo raise = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Run(() => raise.Invoke(view, new object[] { new DataGridViewCellEventArgs(1, row) }), onForm, answers);
+        }
+
         public static string Text(Form form, string name)
         {
             return Find<Control>(form, name).Text;

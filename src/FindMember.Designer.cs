@@ -42,23 +42,23 @@ namespace SelvoNor
             // 
             // lastnamebtn
             // 
-            this.lastnamebtn.AutoSize = true;
             this.lastnamebtn.Checked = true;
             this.lastnamebtn.Location = new System.Drawing.Point(10, 20);
+            this.lastnamebtn.Size = new System.Drawing.Size(90, 20);
             this.lastnamebtn.Name = "lastnamebtn";
             this.lastnamebtn.Text = "Last Name";
             // 
             // phonebtn
             // 
-            this.phonebtn.AutoSize = true;
-            this.phonebtn.Location = new System.Drawing.Point(110, 20);
+            this.phonebtn.Location = new System.Drawing.Point(105, 20);
+            this.phonebtn.Size = new System.Drawing.Size(90, 20);
             this.phonebtn.Name = "phonebtn";
             this.phonebtn.Text = "Phone";
             // 
             // idnumbtn
             // 
-            this.idnumbtn.AutoSize = true;
-            this.idnumbtn.Location = new System.Drawing.Point(190, 20);
+            this.idnumbtn.Location = new System.Drawing.Point(195, 20);
+            this.idnumbtn.Size = new System.Drawing.Size(90, 20);
             this.idnumbtn.Name = "idnumbtn";
             this.idnumbtn.Text = "ID Number";
             // 

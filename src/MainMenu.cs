@@ -113,12 +113,14 @@ namespace SelvoNor
 
         /// <summary>
         /// Opens a job's form and shows the figures again when it closes.
+        /// A form that disposes itself while it closes leaves this window disabled under Mono.
         /// </summary>
         private void Open(Form job)
         {
             if (!job.IsDisposed)
             {
                 job.ShowDialog();
+                Enabled = true;
             }
             ShowFigures();
         }

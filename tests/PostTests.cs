@@ -22,6 +22,12 @@ namespace SelvoNor.Tests
             PROG.add = true;
             PROG.newdb = true;
             var form = new PostMaint();
+            FillIn(form);
+            return form;
+        }
+
+        private static void FillIn(Form form)
+        {
             Dialogs.Type(form, "postnumbox", "CA0066");
             Dialogs.Type(form, "conamebox", "Harbor Post 66");
             Dialogs.Type(form, "curFYbox", "2027");
@@ -35,7 +41,6 @@ namespace SelvoNor.Tests
             Dialogs.Type(form, "coSMTP", "127.0.0.1");
             Dialogs.Type(form, "emailportBox", "2525");
             Dialogs.Type(form, "sslBox", "SSL/TLS");
-            return form;
         }
 
         [Fact]
@@ -55,6 +60,23 @@ namespace SelvoNor.Tests
             Assert.Equal(40.00m, cono.curdues);
             Assert.Equal(2525, cono.emailport);
             Assert.Equal("SSL/TLS", cono.ssl);
+        }
+
+        [Fact]
+        public void MainWindowIsEnabledAgainAfterThePostControlFileIsSaved()
+        {
+            var menu = new MainMenu();
+            menu.Show();
+            var post = (ToolStripMenuItem)menu.MainMenuStrip.Items["postMenu"];
+            Dialogs.Run(() => post.DropDownItems["editPostMenuItem"].PerformClick(), form =>
+            {
+                FillIn(form);
+                Dialogs.Click(form, "savebutton");
+            });
+            bool enabled = menu.Enabled;
+            menu.Dispose();
+
+            Assert.True(enabled);
         }
 
         [Fact]

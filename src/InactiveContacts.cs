@@ -96,9 +96,8 @@ namespace SelvoNor
 			mbrslisted = 0;
 			mbrsonlist = 0;
 
-			mbrs2list = MyDB.CountMembers("TOT");
-			// Arrays are indexed [field, member] and sized from the total member count. The
-			// inactive rows read below must not exceed that count.
+			mbrs2list = MyDB.CountMembers("INACT");
+			// Arrays are indexed [field, member] and sized from the inactive member count.
 			mbrarray = new string[25, mbrs2list + 1];
 			prarray = new string[mbrs2list + 1];
 			prtmbrarray = new string[12, mbrs2list + 5];

@@ -264,8 +264,9 @@ namespace SelvoNor
                 else
                 {
                     // An empty birth date gives no month name, so such a row never matches a
-                    // birthday-month search.
+                    // birthday-month search, and no age.
                     mo = "";
+                    age = "";
                 }
 
                 // The query already filtered these categories, so every returned row is listed.
@@ -739,7 +740,7 @@ namespace SelvoNor
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            if (this.memberGridView.GetCellCount(DataGridViewElementStates.Selected) > 0)
+            if (this.memberGridView.SelectedCells.Count > 0)
             {
                 try
                 {

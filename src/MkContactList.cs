@@ -1045,7 +1045,7 @@ namespace SelvoNor
 
         private void copybtn_Click(object sender, EventArgs e)
         {
-            if (memberGridView.GetCellCount(DataGridViewElementStates.Selected) > 0)
+            if (memberGridView.SelectedCells.Count > 0)
             {
                 try
                 {

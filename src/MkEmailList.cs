@@ -69,10 +69,10 @@ namespace SelvoNor
             mbrslisted = 0;
             mbrsonlist = 0;
 
-            mbrs2list = MyDB.CountMembers("TOT");
+            mbrs2list = MyDB.CountMembers("ALL");
 
-            // The reader loop writes one column per returned row, so the query must return no more
-            // than mbrs2list + 1 rows, or the index runs past the array.
+            // The reader loop writes one column per returned row; every list reads active or
+            // inactive members, so the arrays are sized from all members.
             mbrarray = new string[25,mbrs2list+1];
             prarray = new string[mbrs2list+1];
             // prtmbrarray is indexed [field, row]. It holds up to 10 fields and mbrs2list + 5

@@ -191,7 +191,7 @@ namespace SelvoNor
         private void copybtn_Click(object sender, EventArgs e)
         {
             // Nothing is copied unless at least one cell is selected.
-            if (memberGridView.GetCellCount(DataGridViewElementStates.Selected) > 0)
+            if (memberGridView.SelectedCells.Count > 0)
             {
                 try
                 {

@@ -705,6 +705,7 @@ namespace SelvoNor
             this.prtbtn.Text = "PRINT";
             this.prtbtn.TextAlign = ContentAlignment.MiddleLeft;
             this.prtbtn.UseVisualStyleBackColor = true;
+            this.prtbtn.Click += new EventHandler(this.prtbtn_Click);
             // 
             // clsbtn
             // 
@@ -718,6 +719,7 @@ namespace SelvoNor
             this.clsbtn.Text = "CLOSE";
             this.clsbtn.TextAlign = ContentAlignment.MiddleLeft;
             this.clsbtn.UseVisualStyleBackColor = true;
+            this.clsbtn.Click += new EventHandler(this.clsbtn_Click);
             // 
             // memberGridView
             // 
@@ -847,6 +849,7 @@ namespace SelvoNor
             this.Name = "MkSubscribList";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "MkSubscribList";
+            this.FormClosing += new FormClosingEventHandler(this.MkSvcRpt_FormClosing);
             ((ISupportInitialize)(this.memberGridView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

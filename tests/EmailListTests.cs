@@ -38,6 +38,18 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void InactiveListsHoldMoreInactiveMembersThanActiveOnes()
+        {
+            Db.Member(1, "Baker", "Ann", "email", "ann@post.org");
+            Db.Member(2, "Cole", "Ben", "email", "ben@post.org", "inactive", true);
+            Db.Member(3, "Dunn", "Dee", "email", "dee@post.org", "inactive", true);
+            Db.Member(4, "Eddy", "Eve", "email", "eve@post.org", "inactive", true);
+
+            Assert.Equal(new[] { "Cole", "Dunn", "Eddy" }, Column(new MkEmailList("INACTIVE"), "memberGridView", 2));
+            Assert.Equal(new[] { "Cole", "Dunn", "Eddy" }, Column(new InactiveContacts(), "memberGridView", 2));
+        }
+
+        [Fact]
         public void BirthdayAndStatusListsPickTheirMembers()
         {
             Db.Member(1, "Baker", "Ann", "fullname", "Ann Baker", "DOB", "03/12/1950", "PFL", true);
@@ -51,6 +63,17 @@ namespace SelvoNor.Tests
             Assert.Equal(new[] { "Abe Adams" }, Column(new MkBdayList("HLM"), "memberGridView", 1));
             Assert.Equal(new[] { "Ben Cole" }, Column(new MkBdayList("ADTY"), "memberGridView", 1));
             Assert.Equal(new[] { "Ben Cole", "Ann Baker", "Abe Adams" }, Column(new MkBdayList("AGE"), "memberGridView", 1));
+        }
+
+        [Fact]
+        public void ListedMemberWithoutABirthDateShowsNoAge()
+        {
+            Db.Member(1, "Cole", "Ben", "fullname", "Ben Cole", "DOB", "07/04/1940", "actduty", true);
+            Db.Member(2, "Eddy", "Eve", "fullname", "Eve Eddy", "actduty", true);
+
+            string[] ages = Column(new MkBdayList("ADTY"), "memberGridView", 4);
+            Assert.NotEqual("", ages[0]);
+            Assert.Equal("", ages[1]);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using Npgsql;
@@ -208,7 +209,7 @@ namespace SelvoNor
                     // placeholders are screened out first.
                     if (datejoined != "N/A" && datejoined != "")
                     {
-                        T1 = Convert.ToDateTime(datejoined); DateTime Ftime = T1.Date;
+                        T1 = Convert.ToDateTime(datejoined, CultureInfo.InvariantCulture); DateTime Ftime = T1.Date;
                         // The range is inclusive at both ends. Only the join date is truncated to
                         // midnight; Xstart and Xend are compared exactly as passed to setupXL.
                         if (Ftime.CompareTo(Xstart) >= 0)
@@ -298,9 +299,8 @@ namespace SelvoNor
             int ri = 1;
             if (progkey == "NEW")
             {
-                // Merge(true) merges across A:J within each row separately, so the row 1 title
-                // spans the first ten columns.
-                workSheet.Range["A:J"].Merge(true);
+                // The row 1 title spans the first ten columns.
+                workSheet.Range["A1:J1"].Merge(true);
                 string heading4 = string.Format("New Members Listing For {0} days, From {1} Through {2}.", rangedays, startdate, enddate);
                 workSheet.Cells[ri, "A"] = heading4;
                 ri += 1;
@@ -351,7 +351,7 @@ namespace SelvoNor
             }
             else if (progkey == "EMAIL")
             {
-                workSheet.Range["A:J"].Merge(true);
+                workSheet.Range["A1:J1"].Merge(true);
                 // Title and heading row for the e-mail list.
                 workSheet.Cells[ri, "A"] = string.Format("Complete Email Listing of All Active Members at {0}", DateTime.Now.ToLongDateString());
                 ri += 1;
@@ -377,7 +377,7 @@ namespace SelvoNor
             }
             else
             {
-                workSheet.Range["A:J"].Merge(true);
+                workSheet.Range["A1:J1"].Merge(true);
                 // "ACTIVE" and "" share this layout and differ only in the title.
                 if (progkey == "ACTIVE") { workSheet.Cells[ri, "A"] = string.Format("Complete Listing of All Active Members at {0}", DateTime.Now.ToLongDateString()); }
                 else { workSheet.Cells[ri, "A"] = string.Format("Complete Listing of All Active and Inactive Members at {0}", DateTime.Now.ToLongDateString()); }

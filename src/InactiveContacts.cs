@@ -462,7 +462,7 @@ namespace SelvoNor
 			else
 			{
 				// Add Header Unique To Each Post //
-                if (cono.coaddr2 == "" || cono.coaddr1 == " ")
+                if (cono.coaddr2 == "" || cono.coaddr2 == " ")
 				{
 					text = cono.coname + " \r\nPost " + cono.postnum + "\r\n" +
                         cono.coaddr1 + 

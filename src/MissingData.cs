@@ -280,8 +280,8 @@ namespace SelvoNor
                 }
 
                 nid = dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-                nfname = dataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
-                nlname = dataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
+                nfname = dataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
+                nlname = dataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
             }
 
 
@@ -312,6 +312,9 @@ namespace SelvoNor
             mbrslisted = 0;
             mbrsonlist = 0;
             lno = 0;
+            // The list is read again, so the grid and the printout show the member as saved.
+            dataGridView1.Rows.Clear();
+            GetMbrs();
 
 
         }

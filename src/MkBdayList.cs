@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 
 
 namespace SelvoNor
@@ -152,7 +153,7 @@ namespace SelvoNor
                 //Select Statement for PUFL and HLM PUFL
                 cmdstr = String.Format("SELECT fullname, service, era, DOB, spouse, yrsmbr, mbridnum, email, duesstatus, lastname, firstname, mbridnum, MI " +
                 "FROM membertbl " +
-                " WHERE inactive = FALSE AND PFL = TRUE OR duesstatus = 'PUFL/HLM' AND DOB != '' order by lastname, firstname;", srchkey);
+                " WHERE inactive = FALSE AND (PFL = TRUE OR duesstatus = 'PUFL/HLM') AND DOB != '' order by lastname, firstname;", srchkey);
             }
             else if (srchkey == "HLM")
             {
@@ -222,7 +223,7 @@ namespace SelvoNor
                 if (DOB != "")
                 {
                     // Normalises the stored date to MM/dd/yyyy for the grid and the printout.
-                    DOB = DateTime.Parse(DOB).Date.ToString("MM/dd/yyyy");
+                    DOB = DateTime.Parse(DOB, CultureInfo.InvariantCulture).Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 }
                 spouse = mbrarray[4, n];
                 yrsmbr = mbrarray[5, n];
@@ -238,7 +239,7 @@ namespace SelvoNor
                 
                 if (DOB != "")
                 {
-                    DateTime bdays = DateTime.Parse(DOB);
+                    DateTime bdays = DateTime.Parse(DOB, CultureInfo.InvariantCulture);
                     // calmo is indexed 0 to 11, hence Month - 1. The name found here is compared
                     // with srchkey to pick the rows for a birthday-month list.
                     mo = calmonth.calmo[(bdays.Month - 1)];
@@ -392,6 +393,8 @@ namespace SelvoNor
                     label2.Text = ("Total HLM Members on Report = " + a.ToString());
                 else if (srchkey == "ADTY")
                     label2.Text = ("Total Active Duty Members on Report = " + a.ToString());
+                else if (srchkey == "AGE")
+                    label2.Text = ("Total Members on Report = " + a.ToString());
                 else
                     label2.Text = ("Total Birthdays on Report = " + a.ToString());
             }            

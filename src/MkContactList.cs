@@ -541,7 +541,7 @@ namespace SelvoNor
             { // PLACE OUR LETTERHEAD INFO THEN SKIP SOME LINES //
                 // The second address line is left out when coaddr2 is empty or coaddr1 is a single
                 // space.
-                if ((cono.coaddr2 == "") || (cono.coaddr1 == " "))
+                if ((cono.coaddr2 == "") || (cono.coaddr2 == " "))
                 {
                     msgtxt = cono.coname
                         + " " + "\r\n"

@@ -141,7 +141,7 @@ namespace SelvoNor
             else if (progkey == "PRGDROPS")                            // If Remove Inactive selected.
             {
                 this.Text = "Remove Inactive Members";
-                mbrgridview.Columns[5].HeaderText = "Date of Death";
+                mbrgridview.Columns[5].HeaderText = "Date Dropped";
                 prtbtn.Visible = false;                              // Hide print, make selection instructions visible.
                 label1.Visible = true;
                 execbtn.Visible = true;

@@ -466,7 +466,7 @@ namespace SelvoNor
             }
             else
             {
-                if (cono.coaddr2 == "" || cono.coaddr1 == " ")
+                if (cono.coaddr2 == "" || cono.coaddr2 == " ")
                 {
                     maintitle = cono.coname + " \r\nPost " + cono.postnum + "\r\n" + 
                          cono.coaddr1 + "\r\n" + cono.cocity + ", " + cono.costate + " " +

@@ -137,9 +137,6 @@ namespace SelvoNor
 
             // Define form and list title
             this.Text = "External Subscriber List";
-            // The title shows the total of all subscribers, not the number of rows this query
-            // returns.
-            label1.Text = String.Format("List of {0} Subscribers for Post {1} as of {2}.", mbrs2list.ToString(), cono.postnum, date);
 
             // Select all subscribers for building array to be printed
             if (progkey == "EDIT" || progkey == "DELETE")
@@ -192,6 +189,8 @@ namespace SelvoNor
              // Close before the grid is built and before any form opened from here queries the
              // shared connection.
              rdr.Close();
+            // The title shows the number of subscribers this query returns.
+            label1.Text = String.Format("List of {0} Subscribers for Post {1} as of {2}.", mbrslisted.ToString(), cono.postnum, date);
 
             // Define an array to be used for building individual rows in the datagridview              
             gridarray = new string[12];
@@ -363,10 +362,11 @@ namespace SelvoNor
            
             // Advise the only selection has no email address
             if (sentcount == 1 && emailaddrlist[0] == "NONE")
+            {
                 MessageBox.Show("The only selection you made has an Email ddress of \"NONE\".\nYou can not send Email to persons with no Email address.");
+                return;
+            }
 
-            // The "NONE" message above does not return, so the email form opens even for a lone
-            // selection with no address.
             EmailCreate email = new EmailCreate(sentcount, emailaddrlist, "");
             email.ShowDialog();
         }
@@ -412,7 +412,7 @@ namespace SelvoNor
             DateTime Today = DateTime.Now;
             string date = Today.ToShortDateString();
             // Uses the same total as the form title.
-            subtitle[1] = String.Format("Report of {0} Subscribers at in {1} as of {2}.", mbrs2list.ToString(), cono.postnum, date);
+            subtitle[1] = String.Format("Report of {0} Subscribers at in {1} as of {2}.", mbrsonlist.ToString(), cono.postnum, date);
 
             // Row index 1 of colheader is the lower header line, and index 0 the upper one. Only
             // the "Years as" / "Member" column uses both lines.

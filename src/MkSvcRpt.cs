@@ -234,9 +234,6 @@ namespace SelvoNor
                      && emailcht == 0)
                 {
                     emailaddrlist[0] = memberGridView.Rows[first_ndx].Cells[6].Value.ToString();
-                    
-                    MessageBox.Show("Orig list count firstrow " + first_ndx.ToString());
-                    MessageBox.Show("emaillist row rowccht " + emailcht.ToString());
                     emailcht++;
                 }
                 if (emailcht > 0)
@@ -247,9 +244,6 @@ namespace SelvoNor
                          && (memberGridView.Rows[i].Selected))
                         {
                             emailaddrlist[emailcht] = memberGridView.Rows[i].Cells[6].Value.ToString();
-                            
-                            MessageBox.Show("Orig list count i " + i.ToString());
-                            MessageBox.Show("emaillist row rowccht " + emailcht.ToString());
                             emailcht++;
 
                         }  // if i th cell 6 not = "" && memberGridView.Rows[i].Selected)

@@ -20,6 +20,9 @@ namespace SelvoNor
         static public void Test4Money(KeyEventArgs e, int MaxLength, string montxt)
         {
             nonMoneyEntered = false;
+            // The point counts as entered while the text holds one, so a point deleted anywhere
+            // in the text can be typed again.
+            decimalEntered = montxt.IndexOf(".") >= 0;
 
             // Key codes 48-57 are the top-row digits and 96-105 the keypad digits; anything else
             // is rejected unless it is one of the allowed keys below.
@@ -30,6 +33,12 @@ namespace SelvoNor
                 {
                     nonMoneyEntered = true;
                 }
+            }
+
+            // With Shift held the digit and period keys type symbols such as "$" and ">".
+            if (e.Shift)
+            {
+                nonMoneyEntered = true;
             }
 
             if (e.KeyCode == Keys.OemPeriod | e.KeyCode == Keys.Decimal)
@@ -89,9 +98,9 @@ namespace SelvoNor
                     dpos = montxt.IndexOf(".") + 1;
                     dlen = dpos - 1;
                     // Counts digits after the point including the key being typed; with text
-                    // "12.34", MonStrLen 6, dpos 3, dlen 2, clen 3.
+                    // "12.34", MonStrLen 6, dpos 3, dlen 2, clen 3, so a third decimal is refused.
                     clen = (MonStrLen - dlen) - 1;
-                    if (clen > 4 & e.KeyCode != Keys.Back)
+                    if (clen > 2 & e.KeyCode != Keys.Back)
                     {
                         nonMoneyEntered = true;
                         return;

@@ -9,7 +9,7 @@ namespace SelvoNor
 
         /// <summary>
         /// Per-keystroke filter for a number field; sets nonNumberEntered for the caller's KeyPress
-        /// to act on. Only digits (top row or keypad) and Backspace are accepted.
+        /// to act on. Only digits (top row or keypad) and Backspace are accepted, without Shift.
         /// </summary>
         static public void Test4Number(KeyEventArgs e)
         {
@@ -22,6 +22,11 @@ namespace SelvoNor
                 {
                     nonNumberEntered = true;
                 }
+            }
+            // With Shift held the digit keys type symbols such as "$".
+            if (e.Shift)
+            {
+                nonNumberEntered = true;
             }
         }//end Test4Number
     }//end class

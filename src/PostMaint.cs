@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using Npgsql;
 
 namespace SelvoNor
@@ -313,7 +315,7 @@ namespace SelvoNor
                                             cono.deptname, cono.postnum, cono.cocards2date, cono.colastxmitalnum,
                                             cono.deptadj, cono.deptal, cono.deptstrt, cono.deptcity, 
                                             cono.deptstate, cono.deptzip, cono.rptmaker, cono.serialnum,
-                                            cono.emaillimit, cono.emailport.ToString(), cono.emailuser, cono.emailpwd, cono.ssl}; 
+                                            cono.emaillimit, cono.emailport.ToString(), cono.emailuser, ProtectPwd(cono.emailpwd), cono.ssl}; 
             FileStream fs = new FileStream(path.cofilepath,FileMode.OpenOrCreate);
             BinaryWriter bw = new BinaryWriter(fs);
             int ctr;
@@ -392,9 +394,36 @@ namespace SelvoNor
             cono.emaillimit = (coinfo[31]);
             cono.emailport = Int32.Parse(coinfo[32]);
             cono.emailuser = (coinfo[33]);
-            cono.emailpwd = (coinfo[34]);
+            cono.emailpwd = UnprotectPwd(coinfo[34]);
             cono.ssl = (coinfo[35]);
             return fs;
+        }
+
+        /// <summary>
+        /// The mail password as the post control file keeps it: protected for this user, never as typed.
+        /// </summary>
+        private static string ProtectPwd(string pwd)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(pwd), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>
+        /// The mail password read back; a file saved before passwords were protected holds it as typed.
+        /// </summary>
+        private static string UnprotectPwd(string stored)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (FormatException)
+            {
+                return stored;
+            }
+            catch (CryptographicException)
+            {
+                return stored;
+            }
         }
 
         // Handle the form closing

@@ -101,7 +101,7 @@ namespace SelvoNor
             file = openFileDialog2.FileName;
             attachmt = file;
             filenamestr = openFileDialog2.SafeFileNames;
-            EmailSentSummary.gotSendNewsLetterAttchments = true;
+            EmailSentSummary.gotSendNewsLetterAttchments = openFileDialog2.FileNames.Length > 0;
 
             foreach (String fname in openFileDialog2.FileNames)
             {
@@ -117,7 +117,7 @@ namespace SelvoNor
                 j++;
                 k++;
             }
-            if (attchmts[0] != "")
+            if (attchmts[0] != null)
             {
                 attachframe.Visible = true;
                 attachframe.Enabled = true;

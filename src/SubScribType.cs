@@ -86,11 +86,13 @@ namespace SelvoNor
                 // The list builder always gets "EMAIL" here; the key itself is not passed on.
                 MkSubscribList list = new MkSubscribList("EMAIL", this.subtype);
                 list.ShowDialog();
+                list.Dispose();
             }
             else
             {
                 SubScribForm form = new SubScribForm(this.progkey, this.subtype, null);
                 form.ShowDialog();
+                form.Dispose();
             }
             // ShowDialog is modal, so this dialog closes only after the opened one returns.
             base.Close();

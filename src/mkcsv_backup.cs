@@ -107,8 +107,26 @@ namespace SelvoNor
                     return;
                 }
 
-                // The success message is shown before the file is moved, so a failure in the move
-                // that follows is not reported here.
+                // The file is moved into the backup folder before success is reported.
+                try
+                {
+                    // Delete the file if it exists.
+                    if (File.Exists(string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile))
+                    {
+                        File.Delete(string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile);
+                    }
+                    // File.Move throws if the target exists, which is why any earlier copy under the
+                    // same dated name is deleted first.
+                    File.Move(@"C:\ProgramData\ZALVOLOR\dbBACKUPS\" + backupfile,
+                        string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile);
+                }
+                catch (IOException e)
+                {
+                    MessageBox.Show(e.Message + "\n\nThe Backup file could not be moved to the Backup folder.", "MEMBER DATABASE BACKUP");
+
+                    return;
+                }
+
                 if (dbkey == "FYE")
                 {
                     MessageBox.Show(string.Format("A Dues Year End Backup Copy of the Member Database named \"{0}\" has been saved.", backupfile), "MEMBER DATABASE BACKUP");
@@ -118,18 +136,6 @@ namespace SelvoNor
                     MessageBox.Show(string.Format("Backup file, \"{0}\" successfully created.", backupfile) +
                                     string.Format("\n\nThe file was stored at \"{0}\".", tgtpath), "MEMBER DATABASE BACKUP");
                 }
-
-                // Delete the file if it exists.
-                if (File.Exists(string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile))
-                {
-                    File.Delete(string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile);
-                }
-                // File.Move throws if the target exists, which is why any earlier copy under the
-                // same dated name is deleted first.
-                File.Move(@"C:\ProgramData\ZALVOLOR\dbBACKUPS\" + backupfile,
-                    string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile);
-
-
             }
         }
     }

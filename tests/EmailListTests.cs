@@ -55,7 +55,7 @@ namespace SelvoNor.Tests
             Db.Member(1, "Baker", "Ann", "fullname", "Ann Baker", "DOB", "03/12/1950", "PFL", true);
             Db.Member(2, "Adams", "Abe", "fullname", "Abe Adams", "DOB", "03/02/1970", "HLM", true);
             Db.Member(3, "Cole", "Ben", "fullname", "Ben Cole", "DOB", "07/04/1940", "actduty", true);
-            Db.Member(4, "Dunn", "Dee", "fullname", "Dee Dunn", "DOB", "03/20/1960", "inactive", true);
+            Db.Member(4, "Dunn", "Dee", "fullname", "Dee Dunn", "DOB", "03/20/1960", "inactive", true, "duesstatus", "PUFL/HLM");
 
             Assert.Equal(new[] { "Abe Adams", "Ann Baker" }, Column(new MkBdayList("March"), "memberGridView", 1));
             Assert.Empty(Dialogs.Rows(new MkBdayList("May"), "memberGridView"));
@@ -79,13 +79,24 @@ namespace SelvoNor.Tests
         [Fact]
         public void ServiceAndEraReportsTakeActiveMembersOfTheirKey()
         {
-            Db.Member(1, "Baker", "Ann", "service", "Army", "era", "Vietnam");
-            Db.Member(2, "Adams", "Abe", "service", "Army", "era", "Korea");
+            Db.Member(1, "Baker", "Ann", "service", "Army", "era", "Vietnam", "email", "ann@post.org");
+            Db.Member(2, "Adams", "Abe", "service", "Army", "era", "Korea", "email", "abe@post.org");
             Db.Member(3, "Cole", "Ben", "service", "Navy", "era", "Vietnam");
             Db.Member(4, "Dunn", "Dee", "service", "Army", "era", "Vietnam", "inactive", true);
 
-            Assert.Equal(new[] { "Adams", "Baker" }, Column(new MkSvcRpt("svcrpt", "Army"), "memberGridView", 1));
+            var army = new MkSvcRpt("svcrpt", "Army");
+            Assert.Equal(new[] { "Adams", "Baker" }, Column(army, "memberGridView", 1));
             Assert.Equal(new[] { "Baker", "Cole" }, Column(new MkSvcRpt("erarpt", "Vietnam"), "memberGridView", 1));
+
+            // SEND hands the selected members' addresses to the e-mail form and shows nothing else.
+            using (var smtp = new SmtpListener())
+            {
+                cono.emailport = smtp.Port;
+                army.Show();
+                Dialogs.Find<DataGridView>(army, "memberGridView").SelectAll();
+                Dialogs.Run(() => Dialogs.Click(army, "sendbtn"), email => Dialogs.Click(email, "sendbtn"));
+                Assert.Equal("2 e-mails were sent.", Dialogs.Messages.Single());
+            }
         }
 
         [Fact]

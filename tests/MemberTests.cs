@@ -36,7 +36,8 @@ namespace SelvoNor.Tests
         [Fact]
         public void MemberChangedThroughMissingDataLeavesTheList()
         {
-            Dialogs.DoubleClick(new MissingData("ADDRESS"), "dataGridView1", 0, edit =>
+            var list = new MissingData("ADDRESS");
+            Dialogs.DoubleClick(list, "dataGridView1", 0, edit =>
             {
                 Assert.Equal("Abe", Dialogs.Text(edit, "firstnamebox"));
                 Dialogs.Type(edit, "streetbox", "2 Oak Ave");
@@ -47,6 +48,9 @@ namespace SelvoNor.Tests
             });
 
             Assert.Equal("2 Oak Ave|(415) 555-0122|Y|true|false", Db.Scalar("SELECT street||'|'||phone||'|'||UN||'|'||DD214filed::text||'|'||inactive::text FROM membertbl WHERE mbridnum = 2"));
+            // The open list is read again, for its grid and its printout.
+            Assert.Equal("NO ITEMS FOUND", Dialogs.Rows(list, "dataGridView1").Single()[2]);
+            list.Dispose();
             Assert.Equal(new[] { "NO ITEMS FOUND" }, Listed("ADDRESS"));
             Assert.Equal(new[] { "NO ITEMS FOUND" }, Listed("DD214"));
             Assert.Equal(new[] { "Adams", "Baker" }, Listed("UNDELIVERABLE"));

@@ -41,6 +41,7 @@ namespace SelvoNor.Tests
             Dialogs.Type(form, "coSMTP", "127.0.0.1");
             Dialogs.Type(form, "emailportBox", "2525");
             Dialogs.Type(form, "sslBox", "SSL/TLS");
+            Dialogs.Type(form, "emailpwdBox", "harbor-s3cret");
         }
 
         [Fact]
@@ -50,7 +51,8 @@ namespace SelvoNor.Tests
             Dialogs.Run(() => Dialogs.Click(form, "savebutton"));
 
             Assert.True(MainMenu.newco);
-            cono.coname = cono.ssl = cono.cotelno1 = null;
+            Assert.DoesNotContain("harbor-s3cret", File.ReadAllText(path.cofilepath));
+            cono.coname = cono.ssl = cono.cotelno1 = cono.emailpwd = null;
             cono.emailport = 0;
             PostMaint.ReadCoFile(new string[36], null);
             Assert.Equal("Harbor Post 66", cono.coname);
@@ -60,6 +62,7 @@ namespace SelvoNor.Tests
             Assert.Equal(40.00m, cono.curdues);
             Assert.Equal(2525, cono.emailport);
             Assert.Equal("SSL/TLS", cono.ssl);
+            Assert.Equal("harbor-s3cret", cono.emailpwd);
         }
 
         [Fact]

@@ -63,9 +63,9 @@ namespace SelvoNor
             this.mbrs2list = 0;
             this.mbrslisted = 0;
             this.mbrsonlist = 0;
-            this.mbrs2list = MyDB.CountMembers("TOT");
-            // Arrays are indexed [field, row] and sized from the member total. With 120 members,
-            // mbrarray holds 121 payment rows, so the table must not hold more.
+            // Arrays are indexed [field, row] and sized from the payment rows, which may outnumber
+            // the active members when dropped members renew online.
+            this.mbrs2list = Convert.ToInt32(new NpgsqlCommand("SELECT COUNT(*) FROM OnLinePayments;", conn).ExecuteScalar());
             this.mbrarray = new string[10, this.mbrs2list + 1];
             this.prtmbrarray = new string[10, this.mbrs2list + 5];
             this.payarray = new string[10, this.mbrs2list];

@@ -80,6 +80,10 @@ namespace SelvoNor.Tests
             Assert.Equal("True 10/31/2025 30 CURRENT True",
                 Db.Scalar("SELECT PDstatus || ' ' || PdDate || ' ' || dayslate || ' ' || duesstatus || ' ' || onlinepay FROM membertbl WHERE mbridnum = 12").ToString().Replace("true", "True"));
             Assert.Equal("UNPAID", Db.Scalar("SELECT duesstatus FROM membertbl WHERE mbridnum = 13"));
+
+            // Members dropped at the year end who renew online: more payments than active members.
+            Db.Exec("UPDATE membertbl SET inactive = TRUE;");
+            Assert.Equal(2, Dialogs.Rows(new UpdateOnLinePays(), "dataGridView1").Count);
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace SelvoNor
         private int mbrsonlist;
         private string[] prarray;
         int i, ry, lno;
-        private int MbrCount = new int();
+        private int MbrCount = 0;
         public string[,] prtmbrarray;
         string pagenumstr;
         private DialogResult reslt;
@@ -246,7 +246,7 @@ namespace SelvoNor
                 // CANCEL is static and is cleared after it is read, so the next LetterPrep dialog
                 // does not start out cancelled. Cancelling also closes this list.
                 if (LetterPrep.CANCEL == true) { this.Close(); LetterPrep.CANCEL = false; return; }
-                MakeTheList("MRG", (EventArgs)null);
+                MakeTheList("MRG", null);
             }
         }
 
@@ -268,7 +268,6 @@ namespace SelvoNor
 
         public void MakeTheList(string prog, EventArgs e)
         {
-            string comm = prog;
             outfile = string.Format("C:\\Users\\{0}\\ZALVOLOR\\Reports For ZALVOLOR DB\\DataDoc.doc",
                 System.Environment.UserName);
             FileStream outFile = new FileStream(outfile, FileMode.Append);
@@ -286,7 +285,7 @@ namespace SelvoNor
             if (selectedRowCount > 0)
             {
                 int zz = 0;
-                string brtn, name2, name, name3, adr, adr2, adr3, cityadr = "";
+                string fname, lname, addr1, adr, cityname, statename, zipcode, cityadr = "";
                 // zz packs the selected rows into send2addrs from index 0 in grid order. Entries 0
                 // through selectedRowCount - 1 are filled, matching sentcount.
                 for (int i = firstrow; i < maxrows; i++)
@@ -298,30 +297,30 @@ namespace SelvoNor
                         // Cells are addressed by column Index, which stays in the AddRange order
                         // when the user drags columns. Cell 1 is first name with middle initial,
                         // then last name, street, address 2, city, state and zip.
-                        brtn = memberGridView.Rows[i].Cells[1].Value.ToString();
-                        name2 = memberGridView.Rows[i].Cells[2].Value.ToString();
-                        fullname = brtn + " " + name2;
-                        name3 = memberGridView.Rows[i].Cells[3].Value.ToString();
+                        fname = memberGridView.Rows[i].Cells[1].Value.ToString();
+                        lname = memberGridView.Rows[i].Cells[2].Value.ToString();
+                        fullname = fname + " " + lname;
+                        addr1 = memberGridView.Rows[i].Cells[3].Value.ToString();
                         addr = memberGridView.Rows[i].Cells[4].Value.ToString();
                         // For the merge, address 2 goes on its own line under the street, so the
                         // letter's single Address field carries both. Labels get the two lines
                         // separately.
-                        if (addr == "") { adr = name3; }
-                        else if (addr != "") { adr = name3 + "\r\n" + addr; }
+                        if (addr == "") { adr = addr1; }
+                        else if (addr != "") { adr = addr1 + "\r\n" + addr; }
 
-                        adr2 = memberGridView.Rows[i].Cells[5].Value.ToString();
-                        adr3 = memberGridView.Rows[i].Cells[6].Value.ToString();
-                        name = memberGridView.Rows[i].Cells[7].Value.ToString();
-                        cityadr = adr2 + ", " + adr3 + " " + name;
+                        cityname = memberGridView.Rows[i].Cells[5].Value.ToString();
+                        statename = memberGridView.Rows[i].Cells[6].Value.ToString();
+                        zipcode = memberGridView.Rows[i].Cells[7].Value.ToString();
+                        cityadr = cityname + ", " + statename + " " + zipcode;
 
                         // MRG rows fill the four merge columns: first name, last name, address,
                         // city line. LBLS rows are full name, street, address 2 and city line,
                         // which is the layout passed to LabelSetUP.
-                        if (comm == "MRG")
-                        { send2addrs[0, zz] = brtn; send2addrs[1, zz] = name2; 
+                        if (prog == "MRG")
+                        { send2addrs[0, zz] = fname; send2addrs[1, zz] = lname; 
                           send2addrs[2, zz] = adr; send2addrs[3, zz] = cityadr; }
-                        if (comm == "LBLS")
-                        { send2addrs[0, zz] = fullname; send2addrs[1, zz] = name3; 
+                        if (prog == "LBLS")
+                        { send2addrs[0, zz] = fullname; send2addrs[1, zz] = addr1; 
                           send2addrs[2, zz] = addr; send2addrs[3, zz] = cityadr; }
                         zz++;
                     }
@@ -331,9 +330,9 @@ namespace SelvoNor
             // While it is open, its default read-only sharing blocks other writers.
             outFile.Close();
             sentcount = selectedRowCount;
-            if (comm == "MRG")
+            if (prog == "MRG")
             { MailMergeMethod(); }
-            if (comm == "LBLS")
+            if (prog == "LBLS")
             { MailLblsClass.LabelSetUP(send2addrs, sentcount); }
             this.Close();
         } // END - PUBLIC VOID MAKETHELIST
@@ -417,7 +416,6 @@ namespace SelvoNor
         private void MailMergeMethod()
         {
             string maintitle, hdr, mysubject = "";
-            string greetband;
 
             wrdApp = new Microsoft.Office.Interop.Word.Application();
             wrdApp.Visible = true;
@@ -531,8 +529,7 @@ namespace SelvoNor
             else if (LetterPrep.SPACES == 2.0) { InsertLines(1); }
             else { InsertLines(2); }
             oSel.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphJustify;
-            greetband = LetterPrep.greeting;
-            oSel.TypeText(greetband + " ");
+            oSel.TypeText(LetterPrep.greeting + " ");
             oFields.Add(oSel.Range, hdr = "FirstName");
             oSel.TypeText(",");
 
@@ -540,9 +537,7 @@ namespace SelvoNor
             if (LetterPrep.SPACES == 1.0) { InsertLines(1); }
             else if (LetterPrep.SPACES == 2.0) { InsertLines(1); }
             else { InsertLines(2); }
-            string xyz;
-            xyz = LetterPrep.my_msg;
-            hdr = xyz;
+            hdr = LetterPrep.my_msg;
             oSel.TypeText(hdr);
 
             // CLOSING
@@ -749,16 +744,6 @@ namespace SelvoNor
             {
                 yPosint = topMargin + (count * printFont.GetHeight(ev.Graphics));
 
-                string v1 = prtmbrarray[0, MbrCount];
-                string v2 = prtmbrarray[1, MbrCount];
-                string v3 = prtmbrarray[2, MbrCount];
-                string v4 = prtmbrarray[3, MbrCount];
-                string v5 = prtmbrarray[4, MbrCount];
-                string v6 = prtmbrarray[5, MbrCount];
-                string v7 = prtmbrarray[6, MbrCount];
-                string v8 = prtmbrarray[7, MbrCount];
-                string v9 = prtmbrarray[8, MbrCount];
-                    
                 float fontHgt = printFont.GetHeight(ev.Graphics);
                 RectangleF txtvar1 = new RectangleF(40, yPosint, 46, fontHgt);
                 RectangleF txtvar2 = new RectangleF(105, yPosint, 82, fontHgt);

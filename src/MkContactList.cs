@@ -94,7 +94,7 @@ namespace SelvoNor
         private Button SelectAllBtn;
         private Button MkListBtn;
 
-        /*---------------------------------------------MkontactList Constructor  */
+        /*---------------------------------------------MkContactList Constructor  */
         public MkContactList()
         {
             // The constructor queries the database and fills the grid, so a database error is
@@ -182,8 +182,8 @@ namespace SelvoNor
                 firstname = firstname + " " + MI; // pkg first name with middle init
                 // lno and kt both run from 1 to mbrslisted in step with r, so column lno - 1 of
                 // prtmbrarray holds member r.
-                lno = ++lno;
-                kt = ++kt;
+                lno++;
+                kt++;
                 // listarray stores a record from [count thru altphone.]  
                 listarray = new string[] { kt.ToString(), firstname, lastname, addr1, addr2, city, state, zip, phone, email, altphone };
                 // ++++++++++++++list array is now a ready record to display++++++++++
@@ -290,14 +290,12 @@ namespace SelvoNor
         /// </summary>
         public void MakeTheList(string prog, EventArgs e)
         {
-            string figerprog = prog;
             // FileMode.Append creates the file if it is missing, but throws if the folder does not
             // exist.
-            string TRBLprog = "C:\\Users\\" + Environment.UserName + @"\ZALVOLOR\Reports For ZALVOLOR DB\DataDoc.doc";
-            FileStream fileSave = new FileStream(TRBLprog, FileMode.Append);
-            outfile = TRBLprog;
+            outfile = "C:\\Users\\" + Environment.UserName + @"\ZALVOLOR\Reports For ZALVOLOR DB\DataDoc.doc";
+            FileStream fileSave = new FileStream(outfile, FileMode.Append);
 
-            string fnm, lnm, cinfo, addr1, addr2, theCity, sts, ztz, telno;
+            string fnm, lnm, cinfo, addr1, addr2, theCity, statename, zipcode, citystatezip;
 
             memberGridView.MultiSelect = true;
             memberGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -340,33 +338,33 @@ namespace SelvoNor
                         else if (addr2 != "") { cinfo = addr1 + "\r\n" + addr2; }
 
                         theCity = memberGridView.Rows[i].Cells[5].Value.ToString();
-                        sts = memberGridView.Rows[i].Cells[6].Value.ToString();
-                        ztz = memberGridView.Rows[i].Cells[7].Value.ToString();
-                        // telno holds the city, state and zip line, e.g. "Springfield, IL 62701".
-                        telno = theCity + ", " + sts + " " + ztz;
+                        statename = memberGridView.Rows[i].Cells[6].Value.ToString();
+                        zipcode = memberGridView.Rows[i].Cells[7].Value.ToString();
+                        // The city, state and zip line, e.g. "Springfield, IL 62701".
+                        citystatezip = theCity + ", " + statename + " " + zipcode;
 
                         // Merge columns follow the data-source header: FirstName, LastName,
                         // Address, CityStateZip.
-                        if (figerprog == "MRG")
+                        if (prog == "MRG")
                         {
                             // send this for MailMerge Data Source
                             send2addrs[0, j] = fnm;
                             send2addrs[1, j] = lnm;
                             send2addrs[2, j] = cinfo;
-                            send2addrs[3, j] = telno;
+                            send2addrs[3, j] = citystatezip;
                         }
                         // Label columns hold the full name, addr1, addr2 (possibly empty) and the
                         // city line.
-                        if (figerprog == "LBLS")
+                        if (prog == "LBLS")
                         {
                             // put the array together again pkg 1-name 2-addr1 3-addr2 4-cityStateZip
                             send2addrs[0, j] = fullname;
                             send2addrs[1, j] = addr1;
                             send2addrs[2, j] = addr2;
-                            send2addrs[3, j] = telno;
+                            send2addrs[3, j] = citystatezip;
                         }
                         j++;
-                        telno = null;
+                        citystatezip = null;
                         addr2 = null;
                         addr1 = null;
                         lnm = null;
@@ -385,9 +383,9 @@ namespace SelvoNor
 
             /// NOW CHECK TO SEE WHICH PROGRAM TO SEND ADDR TO
             //  MAILMERGE PROGRAM TO ADD IN ADDRESSES IN LETTER WITH ADDR + MSG
-            if (figerprog == "MRG") { MailMergeMethod(); }
+            if (prog == "MRG") { MailMergeMethod(); }
             //  LABEL MAKER TO PRODUCE FULL PAGE OR AVERY L7163 LABELS.
-            else if (figerprog == "LBLS")
+            else if (prog == "LBLS")
             { MailLblsClass.LabelSetUP(send2addrs, sentcount); }
 
             this.Close();
@@ -642,8 +640,7 @@ namespace SelvoNor
             if (LetterPrep.subject != "")
             {
                 InsertLines(1);  // give it a new line
-                string qbstr = LetterPrep.subject;
-                string subjstr = "Subject:  " + qbstr;    //  your subject string goes here
+                string subjstr = "Subject:  " + LetterPrep.subject;    //  your subject string goes here
                 oSel.TypeText(subjstr);
 
                 if (LetterPrep.SPACES == 1)
@@ -692,9 +689,7 @@ namespace SelvoNor
 
             // ADD SOME MESSAGE TEXT FOR THE BODY
             msgtxt = LetterPrep.my_msg;
-            string trblstr;
-            trblstr = (msgtxt);
-            oSel.TypeText(trblstr);
+            oSel.TypeText(msgtxt);
 
             if (LetterPrep.SPACES == 1) { InsertLines(1); }
             else if (LetterPrep.SPACES == 2) { InsertLines(1); }
@@ -713,8 +708,7 @@ namespace SelvoNor
                    + LetterPrep.title;
             // The blank lines after the closing leave room for a signature above the signer's
             // name.
-            trblstr = (msgtxt);
-            oSel.TypeText(trblstr);
+            oSel.TypeText(msgtxt);
 
             // The enclosure line is added only when encl is not empty.
             if (LetterPrep.encl != "")
@@ -723,8 +717,7 @@ namespace SelvoNor
                 else if (LetterPrep.SPACES == 2) { InsertLines(1); }
                 else { InsertLines(2); }
                 msgtxt = "Encl: " + LetterPrep.encl;
-                trblstr = (msgtxt);
-                oSel.TypeText(trblstr);
+                oSel.TypeText(msgtxt);
             }
             //### NOW let's get this over with!
             // Merge to new document.
@@ -741,7 +734,6 @@ namespace SelvoNor
             wrdDoc.Close(ref oFalse, ref oMissing, ref oMissing);
 
             oSel = null;
-            objMMerge = null;
             objMMerge = null;
             wrdDoc = null;
             wrdApp = null;
@@ -827,7 +819,7 @@ namespace SelvoNor
             int p;   //++++ loop controls
             string text;
             float textSize;
-            int j_1;
+            int j;
             //++++ text information ++++
             StringFormat strCenter = new StringFormat();
             strCenter.Alignment = StringAlignment.Center;
@@ -879,19 +871,9 @@ namespace SelvoNor
             //--->NOW PRINT THE COLUMN HEADERS
             printFont = new Font("Times New Roman", 11, FontStyle.Regular);
 
-            for (j_1 = 0; j_1 < 2; j_1++)
+            for (j = 0; j < 2; j++)
             {
                 yPos = Tmarg + count * printFont.GetHeight(ev.Graphics);
-
-                string aHdr = colheader[0, j_1];
-                string bHdr = colheader[1, j_1];
-                string cHdr = colheader[2, j_1];
-                string dHdr = colheader[3, j_1];
-                string eHdr = colheader[4, j_1];
-                string fHdr = colheader[5, j_1];
-                string gHdr = colheader[6, j_1];
-                string hHdr = colheader[7, j_1];
-                string iHdr = colheader[8, j_1];
 
                 float lnspc1 = printFont.GetHeight(ev.Graphics);
 
@@ -905,25 +887,25 @@ namespace SelvoNor
                 RectangleF srt7 = new RectangleF(711, yPos, 95, lnspc1);
                 RectangleF srt8 = new RectangleF(810, yPos, 210, lnspc1);
                 printFont = new Font(printFont.Name, 11, FontStyle.Regular);
-                ev.Graphics.DrawString(colheader[0, j_1], printFont, Brushes.Black, srt1a, strCenter);
-                ev.Graphics.DrawString(colheader[1, j_1], printFont, Brushes.Black, srt15, strCenter);
-                ev.Graphics.DrawString(colheader[2, j_1], printFont, Brushes.Black, srt2, strCenter);
-                ev.Graphics.DrawString(colheader[3, j_1], printFont, Brushes.Black, srt3, strCenter);
-                ev.Graphics.DrawString(colheader[4, j_1], printFont, Brushes.Black, srt4, strCenter);
-                ev.Graphics.DrawString(colheader[5, j_1], printFont, Brushes.Black, srt5, strCenter);
-                ev.Graphics.DrawString(colheader[6, j_1], printFont, Brushes.Black, srt6, strCenter);
-                ev.Graphics.DrawString(colheader[7, j_1], printFont, Brushes.Black, srt7, strCenter);
-                ev.Graphics.DrawString(colheader[8, j_1], printFont, Brushes.Black, srt8, strCenter);
+                ev.Graphics.DrawString(colheader[0, j], printFont, Brushes.Black, srt1a, strCenter);
+                ev.Graphics.DrawString(colheader[1, j], printFont, Brushes.Black, srt15, strCenter);
+                ev.Graphics.DrawString(colheader[2, j], printFont, Brushes.Black, srt2, strCenter);
+                ev.Graphics.DrawString(colheader[3, j], printFont, Brushes.Black, srt3, strCenter);
+                ev.Graphics.DrawString(colheader[4, j], printFont, Brushes.Black, srt4, strCenter);
+                ev.Graphics.DrawString(colheader[5, j], printFont, Brushes.Black, srt5, strCenter);
+                ev.Graphics.DrawString(colheader[6, j], printFont, Brushes.Black, srt6, strCenter);
+                ev.Graphics.DrawString(colheader[7, j], printFont, Brushes.Black, srt7, strCenter);
+                ev.Graphics.DrawString(colheader[8, j], printFont, Brushes.Black, srt8, strCenter);
                 count++;
 
-            }   /// for j_1
+            }   /// for j
 
             // SET FONTSIZE TO REG AGAIN, ADD A BLANK ROW BEFORE DATA 
             printFont = new Font(printFont.Name, 11, FontStyle.Regular);
             count++;   // leave a blank line "count++"
             //++++++++++++++++++++
 
-            //ADJ FONT REG   +++++>>>>>>START STEP 2
+            //ADJ FONT REG
             printFont = new Font("Times New Roman", 11, FontStyle.Regular);
 
             // print one member per line until the page is full
@@ -933,16 +915,6 @@ namespace SelvoNor
                 // header lines and a blank line. A page therefore holds about linesPerPage - 6
                 // members.
                 yPos = Tmarg + (count * printFont.GetHeight(ev.Graphics));
-
-                string col1 = prtmbrarray[0, MbrCount];
-                string col2 = prtmbrarray[1, MbrCount];
-                string col3 = prtmbrarray[2, MbrCount];
-                string col4 = prtmbrarray[3, MbrCount];
-                string col5 = prtmbrarray[4, MbrCount];
-                string col6 = prtmbrarray[5, MbrCount];
-                string col7 = prtmbrarray[6, MbrCount];
-                string col8 = prtmbrarray[7, MbrCount];
-                string col9 = prtmbrarray[8, MbrCount];
 
                 float temp = printFont.GetHeight(ev.Graphics);
                 RectangleF arec1 = new RectangleF(40, yPos, 46, temp);
@@ -957,13 +929,13 @@ namespace SelvoNor
 
                 printFont = new Font(printFont.Name, 11, FontStyle.Regular);
                 // addr1 and addr2 share the 230-wide address column, joined by three spaces.
-                string trblstr = ((prtmbrarray[3, MbrCount] + "   " + prtmbrarray[4, MbrCount]).ToString());
+                string fulladdr = prtmbrarray[3, MbrCount] + "   " + prtmbrarray[4, MbrCount];
                 // Each member gets one line, so text longer than its rectangle is cut off. The
                 // count is right-aligned.
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, arec1, strRight);
                 ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, arec15, strLeft);
                 ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, arec2, strLeft);
-                ev.Graphics.DrawString(trblstr,    printFont, Brushes.Black, arec3, strLeft);
+                ev.Graphics.DrawString(fulladdr,    printFont, Brushes.Black, arec3, strLeft);
                 ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, arec4, strLeft);
                 ev.Graphics.DrawString(prtmbrarray[6, MbrCount], printFont, Brushes.Black, arec5, strLeft);
                 ev.Graphics.DrawString(prtmbrarray[7, MbrCount], printFont, Brushes.Black, arec6, strLeft);
@@ -977,7 +949,7 @@ namespace SelvoNor
             {
                 ev.HasMorePages = true;
                 // Members remain, so the page number is advanced for the next call.
-                pageno = ++pageno;
+                pageno++;
             }
             else
                 ev.HasMorePages = false;
@@ -996,7 +968,7 @@ namespace SelvoNor
             PROG.printit = true;
             FILE_NAME = path.rptdirpath + "\\Short ContactLst.doc";
 
-            string nstr, nstr1, nstr2;
+            string nstr, nstr2;
 
             int r, q;
             // The StreamWriter replaces any existing file at this path. The content is plain text

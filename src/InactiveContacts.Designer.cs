@@ -384,7 +384,7 @@ namespace SelvoNor
             this.Name = "InactiveContacts";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "InactiveContacts";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MkContactList_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InactiveContacts_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.memberGridView)).EndInit();

@@ -199,9 +199,9 @@ namespace SelvoNor
 
 		private void MailMrgBtn_Click(object sender, EventArgs e)
 		{
-			int MblryCt = 0;
-            MblryCt = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
-			if (MblryCt == 0)
+			int numSelected = 0;
+            numSelected = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
+			if (numSelected == 0)
 			{
 				reslt = MessageBox.Show("NO NAMES WERE SELECTED.\nMAKE YOUR SELECTION" +
 									"\nAND TRY AGAIN.", "SELECTION ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Stop);
@@ -226,9 +226,9 @@ namespace SelvoNor
 
 		private void MkListBtn_Click(object sender, EventArgs e)
 		{
-			int MblryCt = 0;
-            MblryCt = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
-			if (MblryCt == 0)
+			int numSelected = 0;
+            numSelected = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
+			if (numSelected == 0)
 			{
 				reslt = MessageBox.Show("NO NAMES WERE SELECTED.\nMAKE YOUR SELECTION" +
 									"\nAND TRY AGAIN.", "SELECTION ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Stop);
@@ -241,7 +241,6 @@ namespace SelvoNor
 
 		public void MakeTheList(string prog, System.EventArgs e)
 		{
-			string prognme = prog;
             string username = Environment.UserName;
 
 			outfile = "C:\\Users\\" + username + "\\ZALVOLOR\\Reports For ZALVOLOR DB\\" +
@@ -273,7 +272,7 @@ namespace SelvoNor
 					{
 						string firstname;
 						string lastname;
-						string name;
+						string fulladdr;
 						string addl1;
 						string addl2;
 						string cityname;
@@ -282,7 +281,7 @@ namespace SelvoNor
 						string csz;
 						firstname = "";
 						lastname = "";
-						name = "";
+						fulladdr = "";
 
 						// Cells are indexed by position in the Columns collection, not by display
 						// order, so a user reordering columns (the grid allows it) does not shift
@@ -296,25 +295,25 @@ namespace SelvoNor
 						// break. Labels keep them in separate slots.
 						if (addl2 == "")
 						{
-							name = addl1;
+							fulladdr = addl1;
 						}
 						else if (addl2 != "")
 						{
-							name = addl1 + "\r\n" + addl2;
+							fulladdr = addl1 + "\r\n" + addl2;
 						}
 						cityname = memberGridView.Rows[i].Cells[5].Value.ToString();
 						statename = memberGridView.Rows[i].Cells[6].Value.ToString();
 						zip = memberGridView.Rows[i].Cells[7].Value.ToString();
 						csz = cityname + ", " + statename + " " + zip;
 
-						if (prognme == "MRG")
+						if (prog == "MRG")
 						{
 							send2addrs[0, a] = firstname;
 							send2addrs[1, a] = lastname;
-							send2addrs[2, a] = name;
+							send2addrs[2, a] = fulladdr;
 							send2addrs[3, a] = csz;
 						}
-						else if (prognme == "LBLS")
+						else if (prog == "LBLS")
 						{
 							send2addrs[0, a] = fullname;
 							send2addrs[1, a] = addl1;
@@ -334,11 +333,11 @@ namespace SelvoNor
 			// entries in send2addrs.
 			sentcount = selectedRowCount;
 
-			if (prognme == "MRG")
+			if (prog == "MRG")
 			{
 				MailMergeMethod();
 			}
-			else if (prognme == "LBLS")
+			else if (prog == "LBLS")
 			{
 				MailLblsClass.LabelSetUP(send2addrs, sentcount);
 			}
@@ -364,8 +363,8 @@ namespace SelvoNor
 
 		private void CreateMailMergeDataFile()
 		{
-			string name = Environment.UserName;
-			object FileName = "C:\\Users\\" + name + "\\ZALVOLOR\\Reports For ZALVOLOR DB\\" +
+			string username = Environment.UserName;
+			object FileName = "C:\\Users\\" + username + "\\ZALVOLOR\\Reports For ZALVOLOR DB\\" +
 							"DataDoc.doc";
 			Word._Document oDoc;
 			// These names must match the merge fields added in MailMergeMethod and the order of
@@ -522,8 +521,8 @@ namespace SelvoNor
 			myselectn.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
 			// Passing oFalse as InsertAsField inserts the date as fixed text rather than a field,
 			// so the merged letters keep the date they were made.
-			object Text2 = "dddd, MMMM dd, yyyy";
-			myselectn.InsertDateTime(ref Text2, ref oFalse, ref oMissing,
+			object dateFormat = "dddd, MMMM dd, yyyy";
+			myselectn.InsertDateTime(ref dateFormat, ref oFalse, ref oMissing,
 									  ref oMissing, ref oMissing);
 			if (LetterPrep.SPACES == 1)
 			{
@@ -542,8 +541,7 @@ namespace SelvoNor
 			if (LetterPrep.subject != "")
 			{
 				InsertLines(1);
-				string thesubjct = LetterPrep.subject;
-				string text3 = "Subject:  " + thesubjct;
+				string text3 = "Subject:  " + LetterPrep.subject;
 				myselectn.TypeText(text3);
 				if (LetterPrep.SPACES == 1)
 				{
@@ -588,8 +586,7 @@ namespace SelvoNor
 			{
 				InsertLines(2);
 			}
-			string text1 = LetterPrep.my_msg;
-			myselectn.TypeText(text1);
+			myselectn.TypeText(LetterPrep.my_msg);
 			if (LetterPrep.SPACES == 1)
 			{
 				InsertLines(1);
@@ -643,10 +640,10 @@ namespace SelvoNor
 			wrdDoc = null;
 			wrdApp = null;
 
-			string name = Environment.UserName;
+			string username = Environment.UserName;
 
 			// The data file is deleted only after the template it was attached to has been closed.
-			File.Delete("C:\\Users\\" + name + "\\ZALVOLOR\\Reports For ZALVOLOR DB\\" +
+			File.Delete("C:\\Users\\" + username + "\\ZALVOLOR\\Reports For ZALVOLOR DB\\" +
 							"DataDoc.doc");
 		}
 
@@ -730,7 +727,7 @@ namespace SelvoNor
 				string theline = title[t];
 				printFont = new Font("Times New Roman", 12, FontStyle.Bold);
 				lineheight = printFont.GetHeight(ev.Graphics);
-				RectangleF rectf0 = new RectangleF(50, (float)yPos, 750, (float)lineheight);
+				RectangleF rectf0 = new RectangleF(50, yPos, 750, lineheight);
 				ev.Graphics.DrawString(theline, printFont,
 				                       Brushes.Black, rectf0, sfc);
 				count++;
@@ -739,7 +736,7 @@ namespace SelvoNor
 			pagenumstr = "Page Number -" + pageno + "-";
 			yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
 			lineheight = printFont.GetHeight(ev.Graphics);
-			RectangleF rectf1 = new RectangleF(770, (float)yPos, 150, (float)lineheight);
+			RectangleF rectf1 = new RectangleF(770, yPos, 150, lineheight);
 			ev.Graphics.DrawString(pagenumstr, printFont,
 			                       Brushes.Black, rectf1, sfr);
 			count++;
@@ -762,15 +759,15 @@ namespace SelvoNor
 				lineheight = printFont.GetHeight(ev.Graphics);
 				// These x positions must stay equal to the ones used for member rows below, or
 				// headings and data will not line up.
-				RectangleF rectf = new RectangleF(40, (float)yPos, 46, (float)lineheight);
-				RectangleF rectf2 = new RectangleF(90, (float)yPos, 83, (float)lineheight);
-				RectangleF rectf3 = new RectangleF(175, (float)yPos, 95, (float)lineheight);
-				RectangleF rectf4 = new RectangleF(274, (float)yPos, 230, (float)lineheight);
-				RectangleF rectf5 = new RectangleF(508, (float)yPos, 116, (float)lineheight);
-				RectangleF rectf6 = new RectangleF(628, (float)yPos, 30, (float)lineheight);
-				RectangleF rectf7 = new RectangleF(662, (float)yPos, 45, (float)lineheight);
-				RectangleF rectf8 = new RectangleF(711, (float)yPos, 95, (float)lineheight);
-				RectangleF rectf9 = new RectangleF(810, (float)yPos, 210, (float)lineheight);
+				RectangleF rectf = new RectangleF(40, yPos, 46, lineheight);
+				RectangleF rectf2 = new RectangleF(90, yPos, 83, lineheight);
+				RectangleF rectf3 = new RectangleF(175, yPos, 95, lineheight);
+				RectangleF rectf4 = new RectangleF(274, yPos, 230, lineheight);
+				RectangleF rectf5 = new RectangleF(508, yPos, 116, lineheight);
+				RectangleF rectf6 = new RectangleF(628, yPos, 30, lineheight);
+				RectangleF rectf7 = new RectangleF(662, yPos, 45, lineheight);
+				RectangleF rectf8 = new RectangleF(711, yPos, 95, lineheight);
+				RectangleF rectf9 = new RectangleF(810, yPos, 210, lineheight);
 				printFont = new Font(printFont.Name, 11);
 				ev.Graphics.DrawString(thisline, printFont, Brushes.Black, rectf, sfc);
 				ev.Graphics.DrawString(thisline1, printFont, Brushes.Black, rectf2, sfc);
@@ -790,27 +787,16 @@ namespace SelvoNor
 			while (count < linesPerPage && MbrCount < mbrsonlist)
 			{
 				yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
-
-
-				string thisline10 = prtmbrarray[0, MbrCount];
-				string thisline11 = prtmbrarray[1, MbrCount];
-				string thisline12 = prtmbrarray[2, MbrCount];
-				string thisline13 = prtmbrarray[3, MbrCount];
-				string thisline14 = prtmbrarray[4, MbrCount];
-				string thisline15 = prtmbrarray[5, MbrCount];
-				string thisline16 = prtmbrarray[6, MbrCount];
-				string thisline17 = prtmbrarray[7, MbrCount];
-				string thisline18 = prtmbrarray[8, MbrCount];
 				lineheight = printFont.GetHeight(ev.Graphics);
-				RectangleF rectf10 = new RectangleF(40, (float)yPos, 46, (float)lineheight);
-				RectangleF rectf11 = new RectangleF(90, (float)yPos, 83, (float)lineheight);
-				RectangleF rectf12 = new RectangleF(175, (float)yPos, 95, (float)lineheight);
-				RectangleF rectf13 = new RectangleF(274, (float)yPos, 230, (float)lineheight);
-				RectangleF rectf14 = new RectangleF(508, (float)yPos, 116, (float)lineheight);
-				RectangleF rectf15 = new RectangleF(628, (float)yPos, 30, (float)lineheight);
-				RectangleF rectf16 = new RectangleF(662, (float)yPos, 45, (float)lineheight);
-				RectangleF rectf17 = new RectangleF(711, (float)yPos, 95, (float)lineheight);
-				RectangleF rectf18 = new RectangleF(810, (float)yPos, 240, (float)lineheight);
+				RectangleF rectf10 = new RectangleF(40, yPos, 46, lineheight);
+				RectangleF rectf11 = new RectangleF(90, yPos, 83, lineheight);
+				RectangleF rectf12 = new RectangleF(175, yPos, 95, lineheight);
+				RectangleF rectf13 = new RectangleF(274, yPos, 230, lineheight);
+				RectangleF rectf14 = new RectangleF(508, yPos, 116, lineheight);
+				RectangleF rectf15 = new RectangleF(628, yPos, 30, lineheight);
+				RectangleF rectf16 = new RectangleF(662, yPos, 45, lineheight);
+				RectangleF rectf17 = new RectangleF(711, yPos, 95, lineheight);
+				RectangleF rectf18 = new RectangleF(810, yPos, 240, lineheight);
 				printFont = new Font(printFont.Name, 11);
 
 				// Address 1 and address 2 share the Address column, joined by three spaces.
@@ -917,7 +903,7 @@ namespace SelvoNor
             Close();
         }
 
-        private void MkContactList_FormClosing(object sender, FormClosingEventArgs e)
+        private void InactiveContacts_FormClosing(object sender, FormClosingEventArgs e)
         {
             selectedRowCount = 0;
         }
@@ -925,9 +911,9 @@ namespace SelvoNor
         public static string[] emailaddrlist;
         private void EmailBtn_Click(object sender, EventArgs e)
         {
-            int MblryCt = 0;
-            MblryCt = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
-            if (MblryCt == 0)
+            int numSelected = 0;
+            numSelected = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
+            if (numSelected == 0)
             {
                 MessageBox.Show("NO NAMES WERE SELECTED.\nMAKE SELECTIONS AND TRY AGAIN. ");
                 return;

@@ -294,20 +294,20 @@ namespace SelvoNor
             firstname = nfname;
             lastname = nlname;
 
-            string ower = "LISTFIND";
+            string mode = "LISTFIND";
            
             string searchval = nid;
             string searchcol = "mbridnum";
             // The member is looked up by ID number, and the result is passed whole to MemberMaint.
-            foundmbr = MyDB.GetMbrData(searchval, searchcol, ower);
+            foundmbr = MyDB.GetMbrData(searchval, searchcol, mode);
 
             // The ID-number list opens the record in NEWMEMNUM mode. Every other list opens it in
             // EDIT mode.
             if (oldkey == "NEWMEMNUM")
-                ower = "NEWMEMNUM";
+                mode = "NEWMEMNUM";
             else
-            ower = "EDIT";
-            MemberMaint mbr = new MemberMaint(ower, foundmbr);
+            mode = "EDIT";
+            MemberMaint mbr = new MemberMaint(mode, foundmbr);
             mbr.ShowDialog();
             mbrslisted = 0;
             mbrsonlist = 0;
@@ -412,7 +412,7 @@ namespace SelvoNor
                 line = title[i];
                 printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 float fontHeight = printFont.GetHeight(ev.Graphics);
-                RectangleF rect = new RectangleF(50, (float)yPos, 750, (float)fontHeight);
+                RectangleF rect = new RectangleF(50, yPos, 750, fontHeight);
                 ev.Graphics.DrawString(line, printFont, Brushes.Black, rect, format);
                 count++;
             }
@@ -427,7 +427,7 @@ namespace SelvoNor
             float pgfontHeight = printFont.GetHeight(ev.Graphics);
             // format2 right-aligns, so the page number ends at the right edge of the box from 550
             // to 700.
-            RectangleF pagerect = new RectangleF(550, (float)yPos, 150, (float)pgfontHeight);
+            RectangleF pagerect = new RectangleF(550, yPos, 150, pgfontHeight);
             ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, pagerect, format2);
 
             count++;
@@ -438,18 +438,13 @@ namespace SelvoNor
             for (int i = 0; i < 2; i++)
             {
                 yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                string line0 = colheader[0, i];
-                string line1 = colheader[1, i];
-                string line2 = colheader[2, i];
-                string line3 = colheader[3, i];
-                string line5 = colheader[4, i];
 
                 float fontHeight = printFont.GetHeight(ev.Graphics);
-                RectangleF rect0 = new RectangleF(55, (float)yPos, 55, (float)fontHeight);
-                RectangleF rect1 = new RectangleF(125, (float)yPos, 110, (float)fontHeight);
-                RectangleF rect2 = new RectangleF(240, (float)yPos, 110, (float)fontHeight);
-                RectangleF rect3 = new RectangleF(360, (float)yPos, 100, (float)fontHeight);
-                RectangleF rect5 = new RectangleF(470, (float)yPos, 100, (float)fontHeight);
+                RectangleF rect0 = new RectangleF(55, yPos, 55, fontHeight);
+                RectangleF rect1 = new RectangleF(125, yPos, 110, fontHeight);
+                RectangleF rect2 = new RectangleF(240, yPos, 110, fontHeight);
+                RectangleF rect3 = new RectangleF(360, yPos, 100, fontHeight);
+                RectangleF rect5 = new RectangleF(470, yPos, 100, fontHeight);
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
@@ -472,18 +467,13 @@ namespace SelvoNor
             while (count < linesPerPage && (MbrCount < mbrsonlist))
             {
                 yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                string line0 = prtmbrarray[0, MbrCount];
-                string line1 = prtmbrarray[1, MbrCount];
-                string line2 = prtmbrarray[2, MbrCount];
-                string line3 = prtmbrarray[3, MbrCount];
-                string line5 = prtmbrarray[4, MbrCount];
 
                 float fontHeight = printFont.GetHeight(ev.Graphics);
-                RectangleF rect0 = new RectangleF(55, (float)yPos, 55, (float)fontHeight);
-                RectangleF rect1 = new RectangleF(120, (float)yPos, 110, (float)fontHeight);
-                RectangleF rect2 = new RectangleF(245, (float)yPos, 110, (float)fontHeight);
-                RectangleF rect3 = new RectangleF(365, (float)yPos, 100, (float)fontHeight);
-                RectangleF rect5 = new RectangleF(475, (float)yPos, 125, (float)fontHeight);
+                RectangleF rect0 = new RectangleF(55, yPos, 55, fontHeight);
+                RectangleF rect1 = new RectangleF(120, yPos, 110, fontHeight);
+                RectangleF rect2 = new RectangleF(245, yPos, 110, fontHeight);
+                RectangleF rect3 = new RectangleF(365, yPos, 100, fontHeight);
+                RectangleF rect5 = new RectangleF(475, yPos, 125, fontHeight);
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 

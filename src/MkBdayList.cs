@@ -126,7 +126,7 @@ namespace SelvoNor
         public Font printFont;
         #endregion        
 
-        #region Inicializations
+        #region Initializations
         
         /// <summary>
         /// Loads the rows once from the constructor, fills the grid and a parallel print array, and
@@ -409,9 +409,9 @@ namespace SelvoNor
         /// </summary>
         private void sendbtn_Click(object sender, EventArgs e)
         {
-            int rkount;
-            rkount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
-            if (rkount == 0)
+            int numSelected;
+            numSelected = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
+            if (numSelected == 0)
             {
                 MessageBox.Show("NO NAMES WERE SELECTED.\nMAKE SELECTIONS AND TRY AGAIN. ");
                 return;
@@ -421,17 +421,17 @@ namespace SelvoNor
             memberGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                        
             int k;
-            int f;
-            int e0;
+            int firstrow;
+            int maxrows;
             int ry;
 
             //            
             //PROCESS TO DETERMINE HOW MANY ROWS YOU HAVE ON THE MEMBER TABLE
             //
-            f = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            // e0 is the total row count, so the scan
+            firstrow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
+            // maxrows is the total row count, so the scan
             // ends at the last row.
-            e0 = memberGridView.Rows.Count;
+            maxrows = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount (DataGridViewElementStates.Selected);
             // One slot per selected row. Every email cell is non-empty because Getmembrs stores
@@ -443,16 +443,16 @@ namespace SelvoNor
             if (selectedRowCount > 0)
             {
                 //Check First Line of Selected Rows
-                if (memberGridView.Rows[f].Cells[8].Value.ToString() != "" && k == 0)
+                if (memberGridView.Rows[firstrow].Cells[8].Value.ToString() != "" && k == 0)
                 {
-                    emailaddrlist[0] = memberGridView.Rows[f].Cells[8].Value.ToString();
+                    emailaddrlist[0] = memberGridView.Rows[firstrow].Cells[8].Value.ToString();
                     k++;
                 }
 
                 //Check remaining Selected Rows
                 if (k > 0)
                 {
-                    for (ry = f + 1; ry < e0; ry++)
+                    for (ry = firstrow + 1; ry < maxrows; ry++)
                     {
                         if (memberGridView.Rows[ry].Cells[8].Value.ToString() != "" &&
                          memberGridView.Rows[ry].Selected == true)
@@ -596,7 +596,7 @@ namespace SelvoNor
             float topMargin = ev.MarginBounds.Top;
 
             linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
-            float yp = (float)topMargin;
+            float yp = topMargin;
             
             
             StringFormat format2 = new StringFormat();
@@ -615,9 +615,9 @@ namespace SelvoNor
             for (int c = 0; c < 3; c++)
             {
                 yPos1 = yp + (count * printFont.GetHeight(ev.Graphics));
-                String line = (String)title[c];
+                String line = title[c];
                 printFont = new Font("Times New Roman", 12, FontStyle.Bold);
-                float fheight1 = (float)(printFont.GetHeight(ev.Graphics));
+                float fheight1 = printFont.GetHeight(ev.Graphics);
                 RectangleF rect1 = new RectangleF(50, yPos1, 750, fheight1);
                 ev.Graphics.DrawString(line, printFont, Brushes.Black, rect1, format2);
                 count++;
@@ -630,7 +630,7 @@ namespace SelvoNor
             count++;
             pagenumstr = "Page Number - " + this.pageno + " -";
             yPos1 = yp + (count * printFont.GetHeight(ev.Graphics));
-            float fheight3 = (float)(printFont.GetHeight(ev.Graphics));
+            float fheight3 = printFont.GetHeight(ev.Graphics);
             RectangleF rect3 = new RectangleF(550, yPos1, 150, fheight3);
             ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, rect3, format3);
             count++;
@@ -642,14 +642,14 @@ namespace SelvoNor
             {
                 yPos1 = yp + (count * printFont.GetHeight(ev.Graphics));
 
-                String h1 = (String)(colheader[0, c]);
-                String h2 = (String)(colheader[1, c]);
-                String h3 = (String)(colheader[2, c]);
-                String h4 = (String)(colheader[3, c]);
-                String h5 = (String)(colheader[4, c]);
-                String h6 = (String)(colheader[5, c]);
-                String h7 = (String)(colheader[6, c]);
-                String h8 = (String)(colheader[7, c]);
+                String h1 = colheader[0, c];
+                String h2 = colheader[1, c];
+                String h3 = colheader[2, c];
+                String h4 = colheader[3, c];
+                String h5 = colheader[4, c];
+                String h6 = colheader[5, c];
+                String h7 = colheader[6, c];
+                String h8 = colheader[7, c];
                  
                 float fheight4 = printFont.GetHeight(ev.Graphics);
                 RectangleF rect10 = new RectangleF(55, yPos1, 55, fheight4);                //COUNT
@@ -687,15 +687,15 @@ namespace SelvoNor
                 yPos1 = yp + (count * printFont.GetHeight(ev.Graphics));
                 // Index 9 is dues status. Indices 7 and 8, years member and email, are not
                 // printed.
-                String pc10 = (String)(prtmbrarray[9, MbrCount]);
+                String pc10 = prtmbrarray[9, MbrCount];
 
-                String pc1 = (String)(prtmbrarray[0, MbrCount]);
-                String pc2 = (String)(prtmbrarray[1, MbrCount]);
-                String pc3 = (String)(prtmbrarray[2, MbrCount]);
-                String pc4 = (String)(prtmbrarray[3, MbrCount]);
-                String pc5 = (String)(prtmbrarray[4, MbrCount]);
-                String pc6 = (String)(prtmbrarray[5, MbrCount]);
-                String pc7 = (String)(prtmbrarray[6, MbrCount]);
+                String pc1 = prtmbrarray[0, MbrCount];
+                String pc2 = prtmbrarray[1, MbrCount];
+                String pc3 = prtmbrarray[2, MbrCount];
+                String pc4 = prtmbrarray[3, MbrCount];
+                String pc5 = prtmbrarray[4, MbrCount];
+                String pc6 = prtmbrarray[5, MbrCount];
+                String pc7 = prtmbrarray[6, MbrCount];
                 
 
                 float fheight7 = printFont.GetHeight(ev.Graphics);

@@ -483,13 +483,13 @@ namespace SelvoNor
             {
                 topoffset = NavTop + ((lineno) * printFont.GetHeight(ev.Graphics));
                
-                string nodisp = subtitle[pass];
+                string titleline = subtitle[pass];
                 // This replaces the shared printFont with a bold font. The regular font is set
                 // again before the page number and the rows.
                 printFont = new Font("Times New Roman", 12, System.Drawing.FontStyle.Bold);
-                float fidH = (printFont.GetHeight(ev.Graphics));
-                var ColLeft = new RectangleF(50, (float)topoffset, 750, fidH);
-                ev.Graphics.DrawString(nodisp, printFont, System.Drawing.Brushes.Black, ColLeft, strFormat);
+                float fidH = printFont.GetHeight(ev.Graphics);
+                var ColLeft = new RectangleF(50, topoffset, 750, fidH);
+                ev.Graphics.DrawString(titleline, printFont, System.Drawing.Brushes.Black, ColLeft, strFormat);
                 lineno++;
             }
 
@@ -510,13 +510,13 @@ namespace SelvoNor
             {
                 topoffset = NavTop + ((lineno) * printFont.GetHeight(ev.Graphics)); 
                 
-                float fidH = (printFont.GetHeight(ev.Graphics));
-                var ColCt = new RectangleF(50, (float)topoffset, 55, (float)fidH);
-                var ColName = new RectangleF(105, (float)topoffset, 175, (float)fidH);
-                var ColSrvc = new RectangleF(275, (float)topoffset, 95, (float)fidH);
-                var ColEra = new RectangleF(382, (float)topoffset, 100, (float)fidH);
-                var ColMbryrs = new RectangleF(483, (float)topoffset, 75, (float)fidH);
-                var ColEmail = new RectangleF(560, (float)topoffset, 180, (float)fidH);
+                float fidH = printFont.GetHeight(ev.Graphics);
+                var ColCt = new RectangleF(50, topoffset, 55, fidH);
+                var ColName = new RectangleF(105, topoffset, 175, fidH);
+                var ColSrvc = new RectangleF(275, topoffset, 95, fidH);
+                var ColEra = new RectangleF(382, topoffset, 100, fidH);
+                var ColMbryrs = new RectangleF(483, topoffset, 75, fidH);
+                var ColEmail = new RectangleF(560, topoffset, 180, fidH);
                 
                 printFont = new Font(printFont.Name, 12, System.Drawing.FontStyle.Regular);
                 
@@ -540,16 +540,16 @@ namespace SelvoNor
             {
                 topoffset = NavTop + ((lineno) * printFont.GetHeight(ev.Graphics));
                 
-                float fidH = (printFont.GetHeight(ev.Graphics));
-                var ColCt = new RectangleF(50, (float)topoffset, 45, (float)fidH);
-                var ColName = new RectangleF(105, (float)topoffset, 150, (float)fidH);
-                var ColSrvc = new RectangleF(260, (float)topoffset, 95, (float)fidH);
-                var ColEra = new RectangleF(365, (float)topoffset, 135, (float)fidH);
-                var ColMbryrs = new RectangleF(520, (float)topoffset, 10, (float)fidH);
-                var ColEmail = new RectangleF(530, (float)topoffset, 130, (float)fidH);
-                var ColCR = new RectangleF(665, (float)topoffset, 20, (float)fidH);
-                var ColSP = new RectangleF(690, (float)topoffset, 20, (float)fidH);
-                var ColRoom = new RectangleF(715, (float)topoffset, 280, (float)fidH);
+                float fidH = printFont.GetHeight(ev.Graphics);
+                var ColCt = new RectangleF(50, topoffset, 45, fidH);
+                var ColName = new RectangleF(105, topoffset, 150, fidH);
+                var ColSrvc = new RectangleF(260, topoffset, 95, fidH);
+                var ColEra = new RectangleF(365, topoffset, 135, fidH);
+                var ColMbryrs = new RectangleF(520, topoffset, 10, fidH);
+                var ColEmail = new RectangleF(530, topoffset, 130, fidH);
+                var ColCR = new RectangleF(665, topoffset, 20, fidH);
+                var ColSP = new RectangleF(690, topoffset, 20, fidH);
+                var ColRoom = new RectangleF(715, topoffset, 280, fidH);
                 
                 printFont = new Font(printFont.Name, 12, System.Drawing.FontStyle.Regular);
                 
@@ -580,7 +580,7 @@ namespace SelvoNor
             // DATA ROW PRINTOUT COMPLETE
         }
 
-        private void MkSvcRpt_FormClosing(object sender, FormClosingEventArgs e)
+        private void MkSubscribList_FormClosing(object sender, FormClosingEventArgs e)
         {
             selectedRowCount = 0;
         }
@@ -594,22 +594,20 @@ namespace SelvoNor
                 return;
             }
 
-            string down = "";
+            string subid = "";
             // Record count and if >0, read idnumber
             int chosencount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
             if (chosencount > 0)
             {
                 // Cell 8 holds the subscriber ID number, which is used as the lookup key.
-                down = memberGridView.Rows[e.RowIndex].Cells[8].Value.ToString();
+                subid = memberGridView.Rows[e.RowIndex].Cells[8].Value.ToString();
             }
 
             //Format value for SQL query
-            subscribnum = Convert.ToInt32(down);
+            subscribnum = Convert.ToInt32(subid);
 
             // Call DB select procedure
-            string instr = down;
-            string datum = "subscribnum";
-            foundsub = MyDB.GetSubData(instr, datum, progkey);
+            foundsub = MyDB.GetSubData(subid, "subscribnum", progkey);
 
             // Pass data to update form            
             if(progkey != "DELETE")
@@ -849,7 +847,7 @@ namespace SelvoNor
             this.Name = "MkSubscribList";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "MkSubscribList";
-            this.FormClosing += new FormClosingEventHandler(this.MkSvcRpt_FormClosing);
+            this.FormClosing += new FormClosingEventHandler(this.MkSubscribList_FormClosing);
             ((ISupportInitialize)(this.memberGridView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -138,7 +138,7 @@ namespace SelvoNor
                 firstname = mbrarray[0, x];
                 lastname = mbrarray[1, x];
                 email = mbrarray[2, x];
-                phone = (mbrarray[3, x]);
+                phone = mbrarray[3, x];
                 phone = FmtTelNo.unformatnum(phone);
                 phone = FmtTelNo.formatnum(phone);
                 duesstatus = mbrarray[4, x];
@@ -248,9 +248,9 @@ namespace SelvoNor
 
 
 
-            EmailCreate EmDate = new EmailCreate(sentcount, emailaddrlist, "");
+            EmailCreate emailform = new EmailCreate(sentcount, emailaddrlist, "");
             // The dialog is modal. This form closes once it returns, whatever the outcome.
-            EmDate.ShowDialog();
+            emailform.ShowDialog();
             this.Close();
         }
 
@@ -321,19 +321,19 @@ namespace SelvoNor
 
             topofpg = ev.MarginBounds.Top;
 
-            // LEFTformat centres text both ways and is used for titles and headers. YFormat
-            // right-aligns the count, phone and dues columns.
-            StringFormat LEFTformat = new StringFormat();
-            LEFTformat.Alignment = StringAlignment.Center;
-            LEFTformat.LineAlignment = StringAlignment.Center;
+            // centerFormat is used for titles and headers. rightFormat right-aligns the count,
+            // phone and dues columns.
+            StringFormat centerFormat = new StringFormat();
+            centerFormat.Alignment = StringAlignment.Center;
+            centerFormat.LineAlignment = StringAlignment.Center;
 
-            StringFormat XFormat = new StringFormat();
-            XFormat.Alignment = StringAlignment.Near;
-            XFormat.LineAlignment = StringAlignment.Near;
+            StringFormat leftFormat = new StringFormat();
+            leftFormat.Alignment = StringAlignment.Near;
+            leftFormat.LineAlignment = StringAlignment.Near;
 
-            StringFormat YFormat = new StringFormat();
-            YFormat.Alignment = StringAlignment.Far;
-            YFormat.LineAlignment = StringAlignment.Far;
+            StringFormat rightFormat = new StringFormat();
+            rightFormat.Alignment = StringAlignment.Far;
+            rightFormat.LineAlignment = StringAlignment.Far;
 
             // Lines that fit inside the margins. For example, a 1000-unit margin height with a
             // 20-unit font height gives 50 lines.
@@ -343,13 +343,13 @@ namespace SelvoNor
             for (ip = 0; ip < 2; ip++)
             {
                 yPos = topofpg + (lastitem * printFont.GetHeight(ev.Graphics));
-                string linez = title[ip];
+                string titleline = title[ip];
 
                 printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 float fheight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF SEQ1ln = new RectangleF(50, yPos, 750, fheight);
-                ev.Graphics.DrawString(linez, printFont, Brushes.Black, SEQ1ln, LEFTformat);
+                ev.Graphics.DrawString(titleline, printFont, Brushes.Black, SEQ1ln, centerFormat);
                 lastitem++;
             }
 
@@ -359,8 +359,8 @@ namespace SelvoNor
             pagenumstr = "Page Number -" + pageno.ToString() + "-";
             yPos = topofpg + (lastitem * printFont.GetHeight(ev.Graphics));
             float fht = printFont.GetHeight(ev.Graphics);
-            RectangleF line = new RectangleF(550, yPos, 150, fht);
-            ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, line, YFormat);
+            RectangleF pagerect = new RectangleF(550, yPos, 150, fht);
+            ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, pagerect, rightFormat);
 
             lastitem++;
             lastitem++;
@@ -377,7 +377,7 @@ namespace SelvoNor
                 string item4 = colheader[4, l];  // Phone TITLE
                 string item5 = colheader[5, l];  // duesstatus column Header
 
-                float fheight = (printFont.GetHeight(ev.Graphics));
+                float fheight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF rfcol0 = new RectangleF(50, yPos, 50, fheight);
                 RectangleF rfcol1 = new RectangleF(105, yPos, 100, fheight);
@@ -388,12 +388,12 @@ namespace SelvoNor
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-                ev.Graphics.DrawString(item0, printFont, Brushes.Black, rfcol0, LEFTformat);
-                ev.Graphics.DrawString(item1, printFont, Brushes.Black, rfcol1, LEFTformat);
-                ev.Graphics.DrawString(item2, printFont, Brushes.Black, rfcol2, LEFTformat);
-                ev.Graphics.DrawString(item3, printFont, Brushes.Black, rfcol3, LEFTformat);
-                ev.Graphics.DrawString(item4, printFont, Brushes.Black, rfcol4, LEFTformat);
-                ev.Graphics.DrawString(item5, printFont, Brushes.Black, rfcol5, LEFTformat);
+                ev.Graphics.DrawString(item0, printFont, Brushes.Black, rfcol0, centerFormat);
+                ev.Graphics.DrawString(item1, printFont, Brushes.Black, rfcol1, centerFormat);
+                ev.Graphics.DrawString(item2, printFont, Brushes.Black, rfcol2, centerFormat);
+                ev.Graphics.DrawString(item3, printFont, Brushes.Black, rfcol3, centerFormat);
+                ev.Graphics.DrawString(item4, printFont, Brushes.Black, rfcol4, centerFormat);
+                ev.Graphics.DrawString(item5, printFont, Brushes.Black, rfcol5, centerFormat);
 
                 lastitem++;
             }
@@ -407,14 +407,7 @@ namespace SelvoNor
             {
                 yPos = topofpg + (lastitem * printFont.GetHeight(ev.Graphics));
 
-                string item0 = prtmbrarray[0, MbrCount];
-                string item1 = prtmbrarray[1, MbrCount];
-                string item2 = prtmbrarray[2, MbrCount];
-                string item3 = prtmbrarray[3, MbrCount];
-                string item4 = prtmbrarray[4, MbrCount];
-                string item5 = prtmbrarray[5, MbrCount];
-
-                float fheight = (printFont.GetHeight(ev.Graphics));
+                float fheight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF rfcol0 = new RectangleF(45, yPos, 45, fheight);
                 RectangleF rfcol1 = new RectangleF(105, yPos, 100, fheight);
@@ -425,12 +418,12 @@ namespace SelvoNor
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-                ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, rfcol0, YFormat);
-                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, rfcol1, XFormat);
-                ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, rfcol2, XFormat);
-                ev.Graphics.DrawString(prtmbrarray[3, MbrCount], printFont, Brushes.Black, rfcol3, XFormat);
-                ev.Graphics.DrawString(prtmbrarray[4, MbrCount], printFont, Brushes.Black, rfcol4, YFormat);
-                ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, rfcol5, YFormat);
+                ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, rfcol0, rightFormat);
+                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, rfcol1, leftFormat);
+                ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, rfcol2, leftFormat);
+                ev.Graphics.DrawString(prtmbrarray[3, MbrCount], printFont, Brushes.Black, rfcol3, leftFormat);
+                ev.Graphics.DrawString(prtmbrarray[4, MbrCount], printFont, Brushes.Black, rfcol4, rightFormat);
+                ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, rfcol5, rightFormat);
 
                 lastitem++;
                 MbrCount++;

@@ -424,31 +424,31 @@ namespace SelvoNor
             {
                ypos = topMargin + (count * printFont.GetHeight(ev.Graphics));
                string colhdrcount = colheader[0, totcolcount];
-               string colhdrlname = colheader[1, totcolcount];
-               string colhdrfname = colheader[2, totcolcount];
-               string colhdrsvc = colheader[3, totcolcount];
-               string colhdrera = colheader[4, totcolcount];
+               string colhdrname = colheader[1, totcolcount];
+               string colhdrsvc = colheader[2, totcolcount];
+               string colhdrera = colheader[3, totcolcount];
+               string colhdryrs = colheader[4, totcolcount];
                string colhdremail = colheader[5, totcolcount];
 
                tlen = printFont.GetHeight(ev.Graphics);
 
                // Header boxes have their own x positions and widths, separate from the row boxes
                // below. Moving a column means changing both.
-               RectangleF cnt = new RectangleF(50, ypos, 55, tlen);
-               RectangleF lname = new RectangleF(105, ypos, 175, tlen);
-               RectangleF fname = new RectangleF(275, ypos, 95, tlen);
-               RectangleF bsvc = new RectangleF(382, ypos, 100, tlen);
-               RectangleF erasvc = new RectangleF(483, ypos, 75, tlen);
-               RectangleF email = new RectangleF(560, ypos, 180, tlen);
+               RectangleF ColCt = new RectangleF(50, ypos, 55, tlen);
+               RectangleF ColName = new RectangleF(105, ypos, 175, tlen);
+               RectangleF ColSrvc = new RectangleF(275, ypos, 95, tlen);
+               RectangleF ColEra = new RectangleF(382, ypos, 100, tlen);
+               RectangleF ColMbryrs = new RectangleF(483, ypos, 75, tlen);
+               RectangleF ColEmail = new RectangleF(560, ypos, 180, tlen);
 
                printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-               ev.Graphics.DrawString(colhdrcount, printFont, Brushes.Black, cnt, strFormatC);
-               ev.Graphics.DrawString(colhdrlname, printFont, Brushes.Black, lname, strFormatC);
-               ev.Graphics.DrawString(colhdrfname, printFont, Brushes.Black, fname, strFormatC);
-               ev.Graphics.DrawString(colhdrsvc, printFont, Brushes.Black, bsvc, strFormatC);
-               ev.Graphics.DrawString(colhdrera, printFont, Brushes.Black, erasvc, strFormatC);
-               ev.Graphics.DrawString(colhdremail, printFont, Brushes.Black, email, strFormatC);
+               ev.Graphics.DrawString(colhdrcount, printFont, Brushes.Black, ColCt, strFormatC);
+               ev.Graphics.DrawString(colhdrname, printFont, Brushes.Black, ColName, strFormatC);
+               ev.Graphics.DrawString(colhdrsvc, printFont, Brushes.Black, ColSrvc, strFormatC);
+               ev.Graphics.DrawString(colhdrera, printFont, Brushes.Black, ColEra, strFormatC);
+               ev.Graphics.DrawString(colhdryrs, printFont, Brushes.Black, ColMbryrs, strFormatC);
+               ev.Graphics.DrawString(colhdremail, printFont, Brushes.Black, ColEmail, strFormatC);
 
                count ++;  //skip a line
 
@@ -469,32 +469,31 @@ namespace SelvoNor
             {
                 ypos = topMargin + (count * printFont.GetHeight(ev.Graphics));
 
-                // The indices follow listarray order, whatever the local names say: 1 full name, 2
-                // service, 3 era, 4 years as member, 5 email. Index 6, the member id, is not
-                // printed.
+                // The indices follow listarray order: 1 full name, 2 service, 3 era, 4 years as
+                // member, 5 email. Index 6, the member id, is not printed.
                 string catcount = prtmbrarray[0, MbrCount];
-                string catlname = prtmbrarray[1, MbrCount];
-                string catfname = prtmbrarray[2, MbrCount];
-                string catsvc = prtmbrarray[3, MbrCount];
-                string catera = prtmbrarray[4, MbrCount];
+                string catname = prtmbrarray[1, MbrCount];
+                string catsvc = prtmbrarray[2, MbrCount];
+                string catera = prtmbrarray[3, MbrCount];
+                string catyrs = prtmbrarray[4, MbrCount];
                 string catemail = prtmbrarray[5, MbrCount];
 
                 tlen = printFont.GetHeight(ev.Graphics);
-                RectangleF cnt = new RectangleF(50, ypos, 45, tlen);
-                RectangleF lname = new RectangleF(105, ypos, 150, tlen);
-                RectangleF fname = new RectangleF(260, ypos, 95, tlen);
-                RectangleF bsvc = new RectangleF(365, ypos, 135, tlen);
-                RectangleF erasvc = new RectangleF(520, ypos, 10, tlen);
-                RectangleF email = new RectangleF(530, ypos, 280, tlen);
+                RectangleF ColCt = new RectangleF(50, ypos, 45, tlen);
+                RectangleF ColName = new RectangleF(105, ypos, 150, tlen);
+                RectangleF ColSrvc = new RectangleF(260, ypos, 95, tlen);
+                RectangleF ColEra = new RectangleF(365, ypos, 135, tlen);
+                RectangleF ColMbryrs = new RectangleF(520, ypos, 10, tlen);
+                RectangleF ColEmail = new RectangleF(530, ypos, 280, tlen);
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-                ev.Graphics.DrawString(catcount, printFont, Brushes.Black, cnt, strFormatR);
-                ev.Graphics.DrawString(catlname, printFont, Brushes.Black, lname, strFormatL);
-                ev.Graphics.DrawString(catfname, printFont, Brushes.Black, fname, strFormatR);
-                ev.Graphics.DrawString(catsvc, printFont, Brushes.Black, bsvc, strFormatR);
-                ev.Graphics.DrawString(catera, printFont, Brushes.Black, erasvc, strFormatR);
-                ev.Graphics.DrawString(catemail, printFont, Brushes.Black, email, strFormatR);
+                ev.Graphics.DrawString(catcount, printFont, Brushes.Black, ColCt, strFormatR);
+                ev.Graphics.DrawString(catname, printFont, Brushes.Black, ColName, strFormatL);
+                ev.Graphics.DrawString(catsvc, printFont, Brushes.Black, ColSrvc, strFormatR);
+                ev.Graphics.DrawString(catera, printFont, Brushes.Black, ColEra, strFormatR);
+                ev.Graphics.DrawString(catyrs, printFont, Brushes.Black, ColMbryrs, strFormatR);
+                ev.Graphics.DrawString(catemail, printFont, Brushes.Black, ColEmail, strFormatR);
 
                 count ++;
 

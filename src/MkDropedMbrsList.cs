@@ -516,13 +516,6 @@ FontStyle.Regular);
                 yPos = topMargin + (count *
                 printFont.GetHeight(ev.Graphics));               // Print one line of member data.
 
-                string memcountstr = prtmbrarray[0, MbrCount];
-                string memidnumstr = prtmbrarray[1, MbrCount];
-                string memlastnamestr = prtmbrarray[2, MbrCount];
-                string memfirstnamestr = prtmbrarray[3, MbrCount];
-                string memactionstr = prtmbrarray[4, MbrCount];
-                string memactiondatestr = prtmbrarray[5, MbrCount];
-
                 float lneheight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF linefillRect0 = new RectangleF(50,

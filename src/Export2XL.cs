@@ -35,7 +35,7 @@ namespace SelvoNor
     public static int mbrsonlist;
 
     public static string rangeline;
-    DateTime T1, Xstart, Xend;
+    DateTime joindate, Xstart, Xend;
     public static string rangedays, startdate, enddate;
 	
 		/// <summary>
@@ -52,8 +52,8 @@ namespace SelvoNor
 			Xstart = startdt;   Xend = enddt;
 			// Formats dates for the heading text only; filtering uses the DateTime values in
 			// Xstart and Xend.
-			DateTime Temp = Xstart.Date; startdate = Temp.ToString("MM/dd/yyyy");
-			Temp = Xend.Date; enddate = Temp.ToString("MM/dd/yyyy");
+			startdate = Xstart.Date.ToString("MM/dd/yyyy");
+			enddate = Xend.Date.ToString("MM/dd/yyyy");
 
 			cmdstr = "";
 			dump2xl(prog);
@@ -209,12 +209,12 @@ namespace SelvoNor
                     // placeholders are screened out first.
                     if (datejoined != "N/A" && datejoined != "")
                     {
-                        T1 = Convert.ToDateTime(datejoined, CultureInfo.InvariantCulture); DateTime Ftime = T1.Date;
+                        joindate = Convert.ToDateTime(datejoined, CultureInfo.InvariantCulture);
                         // The range is inclusive at both ends. Only the join date is truncated to
                         // midnight; Xstart and Xend are compared exactly as passed to setupXL.
-                        if (Ftime.CompareTo(Xstart) >= 0)
+                        if (joindate.Date.CompareTo(Xstart) >= 0)
                         {
-                            if (T1.Date.CompareTo(Xend) <= 0)
+                            if (joindate.Date.CompareTo(Xend) <= 0)
                             {
                                 lno += 1;
                                 // listarray is not in SELECT order: addr2 moves from mbrarray slot

@@ -80,9 +80,7 @@ namespace SelvoNor
             sendto = "";
             
             Int32 j = 0;
-            string file;
             string pathname;
-            string initialDirectory;            
            
             // Browsing starts in a folder under the current Windows user's profile.
             pathname = string.Format(@"C:\Users\{0}\ZALVOLOR\News Letters", Environment.UserName);
@@ -94,12 +92,8 @@ namespace SelvoNor
                                         "Excel files (*.xls, *.xlsx)|*.xls?";
             openFileDialog2.InitialDirectory = pathname;
             openFileDialog2.Multiselect = true;
-
-            initialDirectory = pathname;
-            openFileDialog2.InitialDirectory = initialDirectory;
             openFileDialog2.ShowDialog();
-            file = openFileDialog2.FileName;
-            attachmt = file;
+            attachmt = openFileDialog2.FileName;
             filenamestr = openFileDialog2.SafeFileNames;
             EmailSentSummary.gotSendNewsLetterAttchments = openFileDialog2.FileNames.Length > 0;
 

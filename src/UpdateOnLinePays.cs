@@ -69,12 +69,11 @@ namespace SelvoNor
             this.mbrarray = new string[10, this.mbrs2list + 1];
             this.prtmbrarray = new string[10, this.mbrs2list + 5];
             this.payarray = new string[10, this.mbrs2list];
-            DateTime now = DateTime.Now;
-            this.pddate = now.ToString("MM/dd/yyyy");
+            this.pddate = DateTime.Now.ToString("MM/dd/yyyy");
             this.amtdue = cono.curdues.ToString();
             // Fields are read by position: mbridnum as an integer and the rest as strings. PdDate
             // must therefore be a text column.
-            this.cmdstr = string.Format("SELECT mbridnum, lastname, firstname, PdDate " + " FROM OnLinePayments" + " ORDER BY lastname, firstname;", new object[0]);
+            this.cmdstr = string.Format("SELECT mbridnum, lastname, firstname, PdDate " + " FROM OnLinePayments" + " ORDER BY lastname, firstname;");
             this.cmd = new NpgsqlCommand(this.cmdstr, conn);
             rdr = this.cmd.ExecuteReader();
             while (rdr.Read())
@@ -96,9 +95,8 @@ namespace SelvoNor
                 this.dayslate = CalcLatePay.CalcDaysLate(this.pddate, cono.curFY);
                 // Counts grid rows; after the loop it is one past the last row's index.
                 this.lno++;
-                string[] textArray1 = new string[] { this.mbridnum, this.lastname, this.firstname, this.pddate, this.dayslate };
-                this.listarray = textArray1;
-                this.dataGridView1.Rows.Add((object[]) this.listarray);
+                this.listarray = new string[] { this.mbridnum, this.lastname, this.firstname, this.pddate, this.dayslate };
+                this.dataGridView1.Rows.Add(this.listarray);
                 this.mbrsonlist++;
                 // Each grid row is copied into prtmbrarray, for RECORD PAYMENTS.
                 for (this.ry = 0; this.ry < 5; this.ry++)
@@ -160,9 +158,9 @@ namespace SelvoNor
             base.SuspendLayout();
             this.button1.Image = Properties.Resources.Stop;
             this.button1.ImageAlign = ContentAlignment.MiddleRight;
-            this.button1.Location = new Point(12, 0x223);
+            this.button1.Location = new Point(12, 547);
             this.button1.Name = "button1";
-            this.button1.Size = new Size(0x51, 0x17);
+            this.button1.Size = new Size(81, 23);
             this.button1.TabIndex = 0;
             this.button1.Text = "CANCEL";
             this.button1.TextAlign = ContentAlignment.MiddleLeft;
@@ -180,19 +178,19 @@ namespace SelvoNor
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.Column3, this.Column5, this.Column6 });
             this.dataGridView1.Cursor = Cursors.Hand;
-            this.dataGridView1.Location = new Point(12, 0xa3);
+            this.dataGridView1.Location = new Point(12, 163);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new Size(0x1d8, 0x166);
+            this.dataGridView1.Size = new Size(472, 358);
             this.dataGridView1.TabIndex = 1;
             style2.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.Column1.DefaultCellStyle = style2;
             this.Column1.HeaderText = "ID Number";
             this.Column1.Name = "Column1";
             this.Column1.ReadOnly = true;
-            this.Column1.Width = 0x55;
+            this.Column1.Width = 85;
             this.Column2.HeaderText = "Last Name";
             this.Column2.Name = "Column2";
             this.Column2.ReadOnly = true;
@@ -218,22 +216,22 @@ namespace SelvoNor
             this.label1.Font = new Font("Microsoft Sans Serif", 9.5f);
             this.label1.Location = new Point(12, 20);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x1e5, 0x60);
+            this.label1.Size = new Size(485, 96);
             this.label1.TabIndex = 3;
             this.label1.Text = resources.GetString("label1.Text");
             this.label2.AutoSize = true;
             this.label2.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Bold);
             this.label2.ForeColor = Color.Green;
-            this.label2.Location = new Point(0x8a, 0x83);
+            this.label2.Location = new Point(138, 131);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0xf9, 0x11);
+            this.label2.Size = new Size(249, 17);
             this.label2.TabIndex = 4;
             this.label2.Text = "LIST OF MEMBERS PAID ONLINE";
             this.submitbtn.Image = Properties.Resources.saveHS;
             this.submitbtn.ImageAlign = ContentAlignment.MiddleRight;
-            this.submitbtn.Location = new Point(0x150, 0x21d);
+            this.submitbtn.Location = new Point(336, 541);
             this.submitbtn.Name = "submitbtn";
-            this.submitbtn.Size = new Size(0x94, 0x22);
+            this.submitbtn.Size = new Size(148, 34);
             this.submitbtn.TabIndex = 8;
             this.submitbtn.Text = "RECORD PAYMENTS";
             this.submitbtn.TextAlign = ContentAlignment.MiddleLeft;
@@ -241,7 +239,7 @@ namespace SelvoNor
             this.submitbtn.Click += new EventHandler(this.submitbtn_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x1f6, 0x247);
+            base.ClientSize = new Size(502, 583);
             base.Controls.Add(this.submitbtn);
             base.Controls.Add(this.label2);
             base.Controls.Add(this.label1);

@@ -518,9 +518,9 @@ namespace SelvoNor
         private void curduesbox_Leave(object sender, EventArgs e)
         {
             curduesbox.Text = MonTest.monboxfinish(curduesbox.MaxLength, this.curduesbox.Text, this.curduesbox.TextLength);
-            string testtotalalma = curduesbox.Text;
-            decimal testtotalalmad = decimal.Parse(testtotalalma);
-            if (testtotalalmad < .00m)
+            string amounttext = curduesbox.Text;
+            decimal amount = decimal.Parse(amounttext);
+            if (amount < .00m)
             {
                 MessageBox.Show("Negative Payment Amount Not Allowed");
                 curduesbox.Focus();
@@ -562,9 +562,9 @@ namespace SelvoNor
         private void percaptaxbox_Leave(object sender, EventArgs e)
         {
             percaptaxbox.Text = MonTest.monboxfinish(percaptaxbox.MaxLength, this.percaptaxbox.Text, this.percaptaxbox.TextLength);
-            string testtotalalma = percaptaxbox.Text;
-            decimal testtotalalmad = decimal.Parse(testtotalalma);
-            if (testtotalalmad < .00m)
+            string amounttext = percaptaxbox.Text;
+            decimal amount = decimal.Parse(amounttext);
+            if (amount < .00m)
             {
                 MessageBox.Show("Negative Payment Amount Not Allowed");
                 percaptaxbox.Focus();

@@ -24,9 +24,9 @@ namespace SelvoNor
             // in the text can be typed again.
             decimalEntered = montxt.IndexOf(".") >= 0;
 
-            // Key codes 48-57 are the top-row digits and 96-105 the keypad digits; anything else
+            // D0-D9 are the top-row digits and NumPad0-NumPad9 the keypad digits; anything else
             // is rejected unless it is one of the allowed keys below.
-            if (((int)e.KeyCode < 48 | (int)e.KeyCode > 57) & ((int)e.KeyCode < 96 | (int)e.KeyCode > 105))
+            if ((e.KeyCode < Keys.D0 | e.KeyCode > Keys.D9) & (e.KeyCode < Keys.NumPad0 | e.KeyCode > Keys.NumPad9))
             {
                 if (!(e.KeyCode == Keys.Back | e.KeyCode == Keys.OemPeriod
                     | e.KeyCode == Keys.Decimal | e.KeyCode == Keys.Subtract | e.KeyCode == Keys.OemMinus))
@@ -132,7 +132,7 @@ namespace SelvoNor
         /// </summary>
         static public string monboxfinish(int max_sz, string montxt, int ent_sz)
         {
-            int I;
+            int i;
             int test;
             bool decimal_found = false;
 
@@ -140,14 +140,14 @@ namespace SelvoNor
 
             test = max_sz - 3;
 
-            for (I = 0; I <= montxt.Length - 1; I += 1)
+            for (i = 0; i <= montxt.Length - 1; i += 1)
             {
-                if (montxt.IndexOf(".") == I)
+                if (montxt.IndexOf(".") == i)
                 {
                     decimal_found = true;
                     // Once a point is found, max_sz becomes the length of the text with exactly
                     // two decimals.
-                    max_sz = I + 3;
+                    max_sz = i + 3;
                     break;
                 }
                 if (decimal_found == true)

@@ -15,8 +15,8 @@ namespace SelvoNor
         {
             nonNumberEntered = false;
 
-            // Key codes 48-57 are the top-row digits and 96-105 the keypad digits.
-            if (((int)e.KeyCode < 48 | (int)e.KeyCode > 57) & ((int)e.KeyCode < 96 | (int)e.KeyCode > 105))
+            // D0-D9 are the top-row digits and NumPad0-NumPad9 the keypad digits.
+            if ((e.KeyCode < Keys.D0 | e.KeyCode > Keys.D9) & (e.KeyCode < Keys.NumPad0 | e.KeyCode > Keys.NumPad9))
             {
                 if (e.KeyCode != Keys.Back)
                 {

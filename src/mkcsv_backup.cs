@@ -23,21 +23,14 @@ namespace SelvoNor
             string message;
             DialogResult result;
             string backupfile;
-            string dbkey = key;
 
 
             // The file name carries today's date as MM-dd-yyyy, so a second backup on the same day
             // gets the same name, e.g. Member_R2_Backup_12_03-15-2024.csv for post 12.
-            if (dbkey == "FYE")
+            if (key == "FYE")
                 backupfile = string.Format("FYE_{0}_R2_Backup_{1}.csv", int.Parse(cono.curFY).ToString(), DateTime.Now.ToString("MM-dd-yyyy"));
             else
                 backupfile = string.Format("Member_R2_Backup_{0}_{1}.csv", cono.postnum, DateTime.Now.ToString("MM-dd-yyyy"));
-
-            string ICparapath = string.Format(@"'C:\ProgramData\ZALVOLOR\dbBACKUPS\'", Environment.UserName);
-            ICparapath += backupfile;
-
-            string backuppath = string.Format(@"'C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\'", Environment.UserName);
-            backuppath += backupfile;
 
             //  check for existing of current day                    
             if (File.Exists(string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB\", Environment.UserName) + backupfile))
@@ -55,7 +48,7 @@ namespace SelvoNor
 
             // Create the message string.
             string tgtpath = string.Format(@"C:\Users\{0}\AMLGN\Back-ups For ZALVOLOR DB", Environment.UserName);
-            if (dbkey == "FYE")
+            if (key == "FYE")
             {
                 message = "A Dues-Year-End Backup of the Membership Database, as of Today's Date, will be created. \n\n" +
                           "The Backup Data will be stored in a CSV file dated Today." +
@@ -75,7 +68,7 @@ namespace SelvoNor
 
             // Evaluate the result.
             if (result == DialogResult.No)
-                if (dbkey == "FYE")
+                if (key == "FYE")
                 {
                     MessageBox.Show("The Dues-Year-End Membershp Database Backup will not be performeed. \n\n" +
                         "Returnintg to the Year End Closing Menu now.");
@@ -127,7 +120,7 @@ namespace SelvoNor
                     return;
                 }
 
-                if (dbkey == "FYE")
+                if (key == "FYE")
                 {
                     MessageBox.Show(string.Format("A Dues Year End Backup Copy of the Member Database named \"{0}\" has been saved.", backupfile), "MEMBER DATABASE BACKUP");
                 }

@@ -613,10 +613,10 @@ namespace SelvoNor
             ///// ADD THE DATE OPTION AND THEN TWO LINES OR SQZ 1 IN FOR EACHLINESPC
             oSel.ParagraphFormat.Alignment =
                 Word.WdParagraphAlignment.wdAlignParagraphRight;
-            object oRangeDate = "dddd, MMMM dd, yyyy";
+            object dateFormat = "dddd, MMMM dd, yyyy";
             // oFalse inserts the date as plain text rather than as a date field, so the letters
             // keep the day they were made. The "dd" pattern pads the day to two digits.
-            oSel.InsertDateTime(ref oRangeDate, ref oFalse,
+            oSel.InsertDateTime(ref dateFormat, ref oFalse,
                 ref oMissing, ref oMissing, ref oMissing);
 
             if (LetterPrep.SPACES == 1)

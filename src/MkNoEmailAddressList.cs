@@ -284,9 +284,9 @@ namespace SelvoNor
             selectedRowCount = memberGridView.Rows.GetRowCount(System.Windows.Forms.DataGridViewElementStates.Selected);
             if (selectedRowCount > 0)
             {
-                int zz = 0;
+                int j = 0;
                 string fname, lname, addr1, adr, cityname, statename, zipcode, cityadr = "";
-                // zz packs the selected rows into send2addrs from index 0 in grid order. Entries 0
+                // j packs the selected rows into send2addrs from index 0 in grid order. Entries 0
                 // through selectedRowCount - 1 are filled, matching sentcount.
                 for (int i = firstrow; i < maxrows; i++)
                 {
@@ -317,12 +317,12 @@ namespace SelvoNor
                         // city line. LBLS rows are full name, street, address 2 and city line,
                         // which is the layout passed to LabelSetUP.
                         if (prog == "MRG")
-                        { send2addrs[0, zz] = fname; send2addrs[1, zz] = lname; 
-                          send2addrs[2, zz] = adr; send2addrs[3, zz] = cityadr; }
+                        { send2addrs[0, j] = fname; send2addrs[1, j] = lname; 
+                          send2addrs[2, j] = adr; send2addrs[3, j] = cityadr; }
                         if (prog == "LBLS")
-                        { send2addrs[0, zz] = fullname; send2addrs[1, zz] = addr1; 
-                          send2addrs[2, zz] = addr; send2addrs[3, zz] = cityadr; }
-                        zz++;
+                        { send2addrs[0, j] = fullname; send2addrs[1, j] = addr1; 
+                          send2addrs[2, j] = addr; send2addrs[3, j] = cityadr; }
+                        j++;
                     }
                 }
             }

@@ -559,9 +559,9 @@ namespace SelvoNor
             PrintDialog pdg = new PrintDialog();
             pdg.AllowPrintToFile = false;
 
-            DialogResult fferesult = pdg.ShowDialog();
+            DialogResult result = pdg.ShowDialog();
 
-            if (fferesult == DialogResult.OK)
+            if (result == DialogResult.OK)
             {
                 // The fixed x positions in pd_PrintPage reach about 990 units, so the page is
                 // turned to landscape.
@@ -573,7 +573,7 @@ namespace SelvoNor
                 pd.PrinterSettings.PrinterName = pdg.PrinterSettings.PrinterName;
                 pd.Print();
             }
-            else if (fferesult == System.Windows.Forms.DialogResult.Cancel)
+            else if (result == System.Windows.Forms.DialogResult.Cancel)
             {
                 Close();
             }
